@@ -1,0 +1,1464 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TwoPhaseHorizontalSepSizingTrial
+{
+    public partial class Calc_Form : System.Windows.Forms.Form
+    {
+        private void InitializeComponentPart2()
+        {
+
+			this.Input2Tab.Controls.Add(this.t3_TB);
+			this.Input2Tab.Controls.Add(this.t3_Label);
+			this.Input2Tab.Controls.Add(this.label5);
+			this.Input2Tab.Controls.Add(this.label13);
+			this.Input2Tab.Location = new System.Drawing.Point(4, 29);
+			this.Input2Tab.Name = "Input2Tab";
+			this.Input2Tab.Size = new System.Drawing.Size(1151, 810);
+			this.Input2Tab.TabIndex = 5;
+			this.Input2Tab.Text = "   Input2   ";
+			// 
+			// label30
+			// 
+			this.label30.AutoSize = true;
+			this.label30.BackColor = System.Drawing.Color.Transparent;
+			this.label30.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label30.Location = new System.Drawing.Point(720, 760);
+			this.label30.Name = "label30";
+			this.label30.Size = new System.Drawing.Size(23, 20);
+			this.label30.TabIndex = 550;
+			this.label30.Text = "in";
+			// 
+			// Di_in_TB
+			// 
+			this.Di_in_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Di_in_TB.Location = new System.Drawing.Point(444, 755);
+			this.Di_in_TB.Name = "Di_in_TB";
+			this.Di_in_TB.Size = new System.Drawing.Size(250, 26);
+			this.Di_in_TB.TabIndex = 549;
+			this.Di_in_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Di_in_TB_KeyDown);
+			// 
+			// Di_in_Label
+			// 
+			this.Di_in_Label.AutoSize = true;
+			this.Di_in_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Di_in_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Di_in_Label.Location = new System.Drawing.Point(38, 758);
+			this.Di_in_Label.Name = "Di_in_Label";
+			this.Di_in_Label.Size = new System.Drawing.Size(334, 20);
+			this.Di_in_Label.TabIndex = 548;
+			this.Di_in_Label.Text = "Selected inside diameter of vessel, Di_in";
+			// 
+			// label28
+			// 
+			this.label28.AutoSize = true;
+			this.label28.BackColor = System.Drawing.Color.Transparent;
+			this.label28.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label28.Location = new System.Drawing.Point(828, 528);
+			this.label28.Name = "label28";
+			this.label28.Size = new System.Drawing.Size(23, 20);
+			this.label28.TabIndex = 547;
+			this.label28.Text = "in";
+			// 
+			// Di_calc_in_Label
+			// 
+			this.Di_calc_in_Label.AutoSize = true;
+			this.Di_calc_in_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Di_calc_in_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Di_calc_in_Label.Location = new System.Drawing.Point(37, 528);
+			this.Di_calc_in_Label.Name = "Di_calc_in_Label";
+			this.Di_calc_in_Label.Size = new System.Drawing.Size(380, 20);
+			this.Di_calc_in_Label.TabIndex = 546;
+			this.Di_calc_in_Label.Text = "Calculate inside diameter of vessel, Di_calc_in";
+			// 
+			// Di_calc_in_TB
+			// 
+			this.Di_calc_in_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Di_calc_in_TB.Location = new System.Drawing.Point(552, 525);
+			this.Di_calc_in_TB.Name = "Di_calc_in_TB";
+			this.Di_calc_in_TB.ReadOnly = true;
+			this.Di_calc_in_TB.Size = new System.Drawing.Size(250, 26);
+			this.Di_calc_in_TB.TabIndex = 545;
+			// 
+			// Lcalc_TB
+			// 
+			this.Lcalc_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Lcalc_TB.Location = new System.Drawing.Point(552, 589);
+			this.Lcalc_TB.Name = "Lcalc_TB";
+			this.Lcalc_TB.ReadOnly = true;
+			this.Lcalc_TB.Size = new System.Drawing.Size(250, 26);
+			this.Lcalc_TB.TabIndex = 544;
+			// 
+			// label165
+			// 
+			this.label165.AutoSize = true;
+			this.label165.BackColor = System.Drawing.Color.Transparent;
+			this.label165.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label165.Location = new System.Drawing.Point(769, 822);
+			this.label165.Name = "label165";
+			this.label165.Size = new System.Drawing.Size(237, 20);
+			this.label165.TabIndex = 543;
+			this.label165.Text = "(seam to seam or tan to tan)";
+			// 
+			// label166
+			// 
+			this.label166.AutoSize = true;
+			this.label166.BackColor = System.Drawing.Color.Transparent;
+			this.label166.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label166.Location = new System.Drawing.Point(720, 822);
+			this.label166.Name = "label166";
+			this.label166.Size = new System.Drawing.Size(21, 20);
+			this.label166.TabIndex = 542;
+			this.label166.Text = "ft";
+			// 
+			// L_TB
+			// 
+			this.L_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.L_TB.Location = new System.Drawing.Point(444, 819);
+			this.L_TB.Name = "L_TB";
+			this.L_TB.Size = new System.Drawing.Size(250, 26);
+			this.L_TB.TabIndex = 541;
+			this.L_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.L_TB_KeyDown);
+			// 
+			// L_Label
+			// 
+			this.L_Label.AutoSize = true;
+			this.L_Label.BackColor = System.Drawing.Color.Transparent;
+			this.L_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.L_Label.Location = new System.Drawing.Point(40, 820);
+			this.L_Label.Name = "L_Label";
+			this.L_Label.Size = new System.Drawing.Size(231, 20);
+			this.L_Label.TabIndex = 540;
+			this.L_Label.Text = "Selected length of vessel, L";
+			// 
+			// label163
+			// 
+			this.label163.AutoSize = true;
+			this.label163.BackColor = System.Drawing.Color.Transparent;
+			this.label163.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label163.Location = new System.Drawing.Point(828, 496);
+			this.label163.Name = "label163";
+			this.label163.Size = new System.Drawing.Size(75, 20);
+			this.label163.TabIndex = 539;
+			this.label163.Text = "(typ 0.6)";
+			// 
+			// Vr_Label
+			// 
+			this.Vr_Label.AutoSize = true;
+			this.Vr_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Vr_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Vr_Label.Location = new System.Drawing.Point(37, 496);
+			this.Vr_Label.Name = "Vr_Label";
+			this.Vr_Label.Size = new System.Drawing.Size(505, 20);
+			this.Vr_Label.TabIndex = 538;
+			this.Vr_Label.Text = "Ratio of total surge volume (LLLL to HHLL) to total volume, Vr";
+			// 
+			// Vr_TB
+			// 
+			this.Vr_TB.Location = new System.Drawing.Point(552, 493);
+			this.Vr_TB.Name = "Vr_TB";
+			this.Vr_TB.Size = new System.Drawing.Size(250, 26);
+			this.Vr_TB.TabIndex = 537;
+			this.Vr_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Vr_TB_KeyDown);
+			// 
+			// label48
+			// 
+			this.label48.AutoSize = true;
+			this.label48.BackColor = System.Drawing.Color.Transparent;
+			this.label48.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label48.Location = new System.Drawing.Point(704, 309);
+			this.label48.Name = "label48";
+			this.label48.Size = new System.Drawing.Size(109, 20);
+			this.label48.TabIndex = 536;
+			this.label48.Text = "(t5 = t1 + t2)";
+			// 
+			// label50
+			// 
+			this.label50.AutoSize = true;
+			this.label50.BackColor = System.Drawing.Color.Transparent;
+			this.label50.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label50.Location = new System.Drawing.Point(661, 306);
+			this.label50.Name = "label50";
+			this.label50.Size = new System.Drawing.Size(37, 20);
+			this.label50.TabIndex = 535;
+			this.label50.Text = "min";
+			// 
+			// t5_TB
+			// 
+			this.t5_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.t5_TB.Location = new System.Drawing.Point(402, 306);
+			this.t5_TB.Name = "t5_TB";
+			this.t5_TB.ReadOnly = true;
+			this.t5_TB.Size = new System.Drawing.Size(250, 26);
+			this.t5_TB.TabIndex = 534;
+			// 
+			// t5_Label
+			// 
+			this.t5_Label.AutoSize = true;
+			this.t5_Label.BackColor = System.Drawing.Color.Transparent;
+			this.t5_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.t5_Label.Location = new System.Drawing.Point(29, 306);
+			this.t5_Label.Name = "t5_Label";
+			this.t5_Label.Size = new System.Drawing.Size(332, 20);
+			this.t5_Label.TabIndex = 533;
+			this.t5_Label.Text = "Liquid retention time (Bottom to NLL), t5";
+			// 
+			// label44
+			// 
+			this.label44.AutoSize = true;
+			this.label44.BackColor = System.Drawing.Color.Transparent;
+			this.label44.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label44.Location = new System.Drawing.Point(875, 592);
+			this.label44.Name = "label44";
+			this.label44.Size = new System.Drawing.Size(237, 20);
+			this.label44.TabIndex = 532;
+			this.label44.Text = "(seam to seam or tan to tan)";
+			// 
+			// label46
+			// 
+			this.label46.AutoSize = true;
+			this.label46.BackColor = System.Drawing.Color.Transparent;
+			this.label46.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label46.Location = new System.Drawing.Point(828, 592);
+			this.label46.Name = "label46";
+			this.label46.Size = new System.Drawing.Size(21, 20);
+			this.label46.TabIndex = 531;
+			this.label46.Text = "ft";
+			// 
+			// Lcalc_Label
+			// 
+			this.Lcalc_Label.AutoSize = true;
+			this.Lcalc_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Lcalc_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Lcalc_Label.Location = new System.Drawing.Point(39, 592);
+			this.Lcalc_Label.Name = "Lcalc_Label";
+			this.Lcalc_Label.Size = new System.Drawing.Size(277, 20);
+			this.Lcalc_Label.TabIndex = 529;
+			this.Lcalc_Label.Text = "Calculated length of vessel, Lcalc";
+			// 
+			// Calculate4_btn
+			// 
+			this.Calculate4_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.Calculate4_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Calculate4_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Calculate4_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.Calculate4_btn.Location = new System.Drawing.Point(32, 876);
+			this.Calculate4_btn.Name = "Calculate4_btn";
+			this.Calculate4_btn.Size = new System.Drawing.Size(184, 35);
+			this.Calculate4_btn.TabIndex = 435;
+			this.Calculate4_btn.Text = "Calculate4";
+			this.Calculate4_btn.UseVisualStyleBackColor = false;
+			this.Calculate4_btn.Click += new System.EventHandler(this.Calculate4_btn_Click_3);
+			// 
+			// Calculate3_btn
+			// 
+			this.Calculate3_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.Calculate3_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Calculate3_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Calculate3_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.Calculate3_btn.Location = new System.Drawing.Point(33, 631);
+			this.Calculate3_btn.Name = "Calculate3_btn";
+			this.Calculate3_btn.Size = new System.Drawing.Size(184, 35);
+			this.Calculate3_btn.TabIndex = 434;
+			this.Calculate3_btn.Text = "Calculate3";
+			this.Calculate3_btn.UseVisualStyleBackColor = false;
+			this.Calculate3_btn.Click += new System.EventHandler(this.Calculate3_btn_Click_2);
+			// 
+			// label25
+			// 
+			this.label25.AutoSize = true;
+			this.label25.BackColor = System.Drawing.Color.Transparent;
+			this.label25.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label25.Location = new System.Drawing.Point(828, 464);
+			this.label25.Name = "label25";
+			this.label25.Size = new System.Drawing.Size(219, 20);
+			this.label25.TabIndex = 433;
+			this.label25.Text = "(range 1.5 to 6, typical : 3)";
+			// 
+			// label19
+			// 
+			this.label19.AutoSize = true;
+			this.label19.BackColor = System.Drawing.Color.Transparent;
+			this.label19.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label19.Location = new System.Drawing.Point(704, 277);
+			this.label19.Name = "label19";
+			this.label19.Size = new System.Drawing.Size(144, 20);
+			this.label19.TabIndex = 432;
+			this.label19.Text = "(ts = t1 + t3 + t4)";
+			// 
+			// label23
+			// 
+			this.label23.AutoSize = true;
+			this.label23.BackColor = System.Drawing.Color.Transparent;
+			this.label23.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label23.Location = new System.Drawing.Point(661, 274);
+			this.label23.Name = "label23";
+			this.label23.Size = new System.Drawing.Size(37, 20);
+			this.label23.TabIndex = 431;
+			this.label23.Text = "min";
+			// 
+			// ts_TB
+			// 
+			this.ts_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ts_TB.Location = new System.Drawing.Point(402, 274);
+			this.ts_TB.Name = "ts_TB";
+			this.ts_TB.ReadOnly = true;
+			this.ts_TB.Size = new System.Drawing.Size(250, 26);
+			this.ts_TB.TabIndex = 430;
+			// 
+			// ts_Label
+			// 
+			this.ts_Label.AutoSize = true;
+			this.ts_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ts_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ts_Label.Location = new System.Drawing.Point(29, 274);
+			this.ts_Label.Name = "ts_Label";
+			this.ts_Label.Size = new System.Drawing.Size(292, 20);
+			this.ts_Label.TabIndex = 429;
+			this.ts_Label.Text = "Total surge time (LLLL to HHLL), ts";
+			// 
+			// Step3_Label
+			// 
+			this.Step3_Label.AutoSize = true;
+			this.Step3_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step3_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step3_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step3_Label.Location = new System.Drawing.Point(36, 414);
+			this.Step3_Label.Name = "Step3_Label";
+			this.Step3_Label.Size = new System.Drawing.Size(323, 24);
+			this.Step3_Label.TabIndex = 427;
+			this.Step3_Label.Text = "Step 3 - Calculate inside diameter";
+			// 
+			// label16
+			// 
+			this.label16.AutoSize = true;
+			this.label16.BackColor = System.Drawing.Color.Transparent;
+			this.label16.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label16.Location = new System.Drawing.Point(720, 792);
+			this.label16.Name = "label16";
+			this.label16.Size = new System.Drawing.Size(21, 20);
+			this.label16.TabIndex = 426;
+			this.label16.Text = "ft";
+			// 
+			// label15
+			// 
+			this.label15.AutoSize = true;
+			this.label15.BackColor = System.Drawing.Color.Transparent;
+			this.label15.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label15.Location = new System.Drawing.Point(828, 560);
+			this.label15.Name = "label15";
+			this.label15.Size = new System.Drawing.Size(21, 20);
+			this.label15.TabIndex = 425;
+			this.label15.Text = "ft";
+			// 
+			// Di_TB
+			// 
+			this.Di_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Di_TB.Location = new System.Drawing.Point(444, 787);
+			this.Di_TB.Name = "Di_TB";
+			this.Di_TB.ReadOnly = true;
+			this.Di_TB.Size = new System.Drawing.Size(250, 26);
+			this.Di_TB.TabIndex = 424;
+			this.Di_TB.TextChanged += new System.EventHandler(this.Di_TB_TextChanged);
+			// 
+			// Di_Label
+			// 
+			this.Di_Label.AutoSize = true;
+			this.Di_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Di_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Di_Label.Location = new System.Drawing.Point(38, 790);
+			this.Di_Label.Name = "Di_Label";
+			this.Di_Label.Size = new System.Drawing.Size(310, 20);
+			this.Di_Label.TabIndex = 423;
+			this.Di_Label.Text = "Selected inside diameter of vessel, Di";
+			// 
+			// Di_calc_TB
+			// 
+			this.Di_calc_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Di_calc_TB.Location = new System.Drawing.Point(552, 557);
+			this.Di_calc_TB.Name = "Di_calc_TB";
+			this.Di_calc_TB.ReadOnly = true;
+			this.Di_calc_TB.Size = new System.Drawing.Size(250, 26);
+			this.Di_calc_TB.TabIndex = 422;
+			// 
+			// Di_calc_Label
+			// 
+			this.Di_calc_Label.AutoSize = true;
+			this.Di_calc_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Di_calc_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Di_calc_Label.Location = new System.Drawing.Point(36, 560);
+			this.Di_calc_Label.Name = "Di_calc_Label";
+			this.Di_calc_Label.Size = new System.Drawing.Size(366, 20);
+			this.Di_calc_Label.TabIndex = 421;
+			this.Di_calc_Label.Text = "Calculated inside diameter of vessel, Di_calc";
+			// 
+			// L_over_D_TB
+			// 
+			this.L_over_D_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.L_over_D_TB.Location = new System.Drawing.Point(552, 461);
+			this.L_over_D_TB.Name = "L_over_D_TB";
+			this.L_over_D_TB.Size = new System.Drawing.Size(250, 26);
+			this.L_over_D_TB.TabIndex = 420;
+			this.L_over_D_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.L_over_D_TB_KeyDown);
+			// 
+			// L_over_D_Label
+			// 
+			this.L_over_D_Label.AutoSize = true;
+			this.L_over_D_Label.BackColor = System.Drawing.Color.Transparent;
+			this.L_over_D_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.L_over_D_Label.Location = new System.Drawing.Point(36, 464);
+			this.L_over_D_Label.Name = "L_over_D_Label";
+			this.L_over_D_Label.Size = new System.Drawing.Size(314, 20);
+			this.L_over_D_Label.TabIndex = 419;
+			this.L_over_D_Label.Text = "Select Length over diameter ratio, L/D";
+			// 
+			// Step4_Label
+			// 
+			this.Step4_Label.AutoSize = true;
+			this.Step4_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step4_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step4_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step4_Label.Location = new System.Drawing.Point(36, 705);
+			this.Step4_Label.Name = "Step4_Label";
+			this.Step4_Label.Size = new System.Drawing.Size(568, 24);
+			this.Step4_Label.TabIndex = 380;
+			this.Step4_Label.Text = "Step 4 - Calculate vessel length based on selected diameter";
+			// 
+			// NextSheet2_btn
+			// 
+			this.NextSheet2_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.NextSheet2_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.NextSheet2_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.NextSheet2_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.NextSheet2_btn.Location = new System.Drawing.Point(896, 884);
+			this.NextSheet2_btn.Name = "NextSheet2_btn";
+			this.NextSheet2_btn.Size = new System.Drawing.Size(178, 35);
+			this.NextSheet2_btn.TabIndex = 323;
+			this.NextSheet2_btn.Text = "Next Sheet";
+			this.NextSheet2_btn.UseVisualStyleBackColor = false;
+			this.NextSheet2_btn.Click += new System.EventHandler(this.NextSheet2_btn_Click);
+			// 
+			// label39
+			// 
+			this.label39.AutoSize = true;
+			this.label39.BackColor = System.Drawing.Color.Transparent;
+			this.label39.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label39.Location = new System.Drawing.Point(704, 213);
+			this.label39.Name = "label39";
+			this.label39.Size = new System.Drawing.Size(282, 20);
+			this.label39.TabIndex = 322;
+			this.label39.Text = "(initial value - 50% of (LLL to HLL)";
+			// 
+			// label40
+			// 
+			this.label40.AutoSize = true;
+			this.label40.BackColor = System.Drawing.Color.Transparent;
+			this.label40.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label40.Location = new System.Drawing.Point(661, 210);
+			this.label40.Name = "label40";
+			this.label40.Size = new System.Drawing.Size(37, 20);
+			this.label40.TabIndex = 321;
+			this.label40.Text = "min";
+			// 
+			// t2_TB
+			// 
+			this.t2_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.t2_TB.Location = new System.Drawing.Point(402, 210);
+			this.t2_TB.Name = "t2_TB";
+			this.t2_TB.Size = new System.Drawing.Size(250, 26);
+			this.t2_TB.TabIndex = 320;
+			this.t2_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.t2_TB_KeyDown);
+			// 
+			// t2_Label
+			// 
+			this.t2_Label.AutoSize = true;
+			this.t2_Label.BackColor = System.Drawing.Color.Transparent;
+			this.t2_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.t2_Label.Location = new System.Drawing.Point(29, 213);
+			this.t2_Label.Name = "t2_Label";
+			this.t2_Label.Size = new System.Drawing.Size(123, 20);
+			this.t2_Label.TabIndex = 319;
+			this.t2_Label.Text = "LLL to NLL, t2";
+			// 
+			// label38
+			// 
+			this.label38.AutoSize = true;
+			this.label38.BackColor = System.Drawing.Color.Transparent;
+			this.label38.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label38.Location = new System.Drawing.Point(704, 181);
+			this.label38.Name = "label38";
+			this.label38.Size = new System.Drawing.Size(425, 20);
+			this.label38.TabIndex = 318;
+			this.label38.Text = "(typ. 2-10 min, depending on application) - See Help";
+			// 
+			// label37
+			// 
+			this.label37.AutoSize = true;
+			this.label37.BackColor = System.Drawing.Color.Transparent;
+			this.label37.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label37.Location = new System.Drawing.Point(704, 245);
+			this.label37.Name = "label37";
+			this.label37.Size = new System.Drawing.Size(114, 20);
+			this.label37.TabIndex = 317;
+			this.label37.Text = "(typ. 1-2 min)";
+			// 
+			// label9
+			// 
+			this.label9.AutoSize = true;
+			this.label9.BackColor = System.Drawing.Color.Transparent;
+			this.label9.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label9.Location = new System.Drawing.Point(704, 149);
+			this.label9.Name = "label9";
+			this.label9.Size = new System.Drawing.Size(114, 20);
+			this.label9.TabIndex = 316;
+			this.label9.Text = "(typ. 1-2 min)";
+			// 
+			// Calculate2_btn
+			// 
+			this.Calculate2_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.Calculate2_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Calculate2_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Calculate2_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.Calculate2_btn.Location = new System.Drawing.Point(33, 350);
+			this.Calculate2_btn.Name = "Calculate2_btn";
+			this.Calculate2_btn.Size = new System.Drawing.Size(184, 35);
+			this.Calculate2_btn.TabIndex = 315;
+			this.Calculate2_btn.Text = "Calculate2";
+			this.Calculate2_btn.UseVisualStyleBackColor = false;
+			this.Calculate2_btn.Click += new System.EventHandler(this.Calculate2_btn_Click);
+			// 
+			// label8
+			// 
+			this.label8.AutoSize = true;
+			this.label8.BackColor = System.Drawing.Color.Transparent;
+			this.label8.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label8.Location = new System.Drawing.Point(661, 242);
+			this.label8.Name = "label8";
+			this.label8.Size = new System.Drawing.Size(37, 20);
+			this.label8.TabIndex = 282;
+			this.label8.Text = "min";
+			// 
+			// t1_TB
+			// 
+			this.t1_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.t1_TB.Location = new System.Drawing.Point(402, 146);
+			this.t1_TB.Name = "t1_TB";
+			this.t1_TB.Size = new System.Drawing.Size(250, 26);
+			this.t1_TB.TabIndex = 281;
+			this.t1_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.t1_TB_KeyDown);
+			// 
+			// label6
+			// 
+			this.label6.AutoSize = true;
+			this.label6.BackColor = System.Drawing.Color.Transparent;
+			this.label6.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label6.Location = new System.Drawing.Point(661, 181);
+			this.label6.Name = "label6";
+			this.label6.Size = new System.Drawing.Size(37, 20);
+			this.label6.TabIndex = 280;
+			this.label6.Text = "min";
+			// 
+			// Step2_Label
+			// 
+			this.Step2_Label.AutoSize = true;
+			this.Step2_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step2_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step2_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step2_Label.Location = new System.Drawing.Point(32, 97);
+			this.Step2_Label.Name = "Step2_Label";
+			this.Step2_Label.Size = new System.Drawing.Size(259, 24);
+			this.Step2_Label.TabIndex = 279;
+			this.Step2_Label.Text = "Step 2 - Input Surge Times";
+			// 
+			// min_Label
+			// 
+			this.min_Label.AutoSize = true;
+			this.min_Label.BackColor = System.Drawing.Color.Transparent;
+			this.min_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.min_Label.Location = new System.Drawing.Point(661, 149);
+			this.min_Label.Name = "min_Label";
+			this.min_Label.Size = new System.Drawing.Size(37, 20);
+			this.min_Label.TabIndex = 275;
+			this.min_Label.Text = "min";
+			// 
+			// t1_Label
+			// 
+			this.t1_Label.AutoSize = true;
+			this.t1_Label.BackColor = System.Drawing.Color.Transparent;
+			this.t1_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.t1_Label.Location = new System.Drawing.Point(29, 149);
+			this.t1_Label.Name = "t1_Label";
+			this.t1_Label.Size = new System.Drawing.Size(351, 20);
+			this.t1_Label.TabIndex = 274;
+			this.t1_Label.Text = "Low Level Response time - LLLL to LLL, t1";
+			// 
+			// t4_TB
+			// 
+			this.t4_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.t4_TB.Location = new System.Drawing.Point(402, 242);
+			this.t4_TB.Name = "t4_TB";
+			this.t4_TB.Size = new System.Drawing.Size(250, 26);
+			this.t4_TB.TabIndex = 273;
+			this.t4_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.t4_TB_KeyDown);
+			// 
+			// t4_Label
+			// 
+			this.t4_Label.AutoSize = true;
+			this.t4_Label.BackColor = System.Drawing.Color.Transparent;
+			this.t4_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.t4_Label.Location = new System.Drawing.Point(29, 242);
+			this.t4_Label.Name = "t4_Label";
+			this.t4_Label.Size = new System.Drawing.Size(332, 20);
+			this.t4_Label.TabIndex = 272;
+			this.t4_Label.Text = "High Level Surge time - HLL to HHLL, t4";
+			// 
+			// t3_TB
+			// 
+			this.t3_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.t3_TB.Location = new System.Drawing.Point(402, 178);
+			this.t3_TB.Name = "t3_TB";
+			this.t3_TB.Size = new System.Drawing.Size(250, 26);
+			this.t3_TB.TabIndex = 269;
+			this.t3_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.t3_TB_KeyDown);
+			// 
+			// t3_Label
+			// 
+			this.t3_Label.AutoSize = true;
+			this.t3_Label.BackColor = System.Drawing.Color.Transparent;
+			this.t3_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.t3_Label.Location = new System.Drawing.Point(29, 181);
+			this.t3_Label.Name = "t3_Label";
+			this.t3_Label.Size = new System.Drawing.Size(290, 20);
+			this.t3_Label.TabIndex = 268;
+			this.t3_Label.Text = "Control Surge time - LLL to HLL, t3";
+			// 
+			// label5
+			// 
+			this.label5.AutoSize = true;
+			this.label5.BackColor = System.Drawing.Color.MediumBlue;
+			this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label5.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.label5.Location = new System.Drawing.Point(30, 38);
+			this.label5.Name = "label5";
+			this.label5.Size = new System.Drawing.Size(471, 25);
+			this.label5.TabIndex = 122;
+			this.label5.Text = "Sizing of a Two Phase Horizontal Separator";
+			// 
+			// label13
+			// 
+			this.label13.AutoSize = true;
+			this.label13.BackColor = System.Drawing.Color.MediumBlue;
+			this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label13.ForeColor = System.Drawing.Color.White;
+			this.label13.Location = new System.Drawing.Point(716, 37);
+			this.label13.Name = "label13";
+			this.label13.Size = new System.Drawing.Size(400, 26);
+			this.label13.TabIndex = 121;
+			this.label13.Text = "TwoPhaseHorizontalSeparatorSizing";
+
+
+
+
+			this.Input3Tab.AutoScroll = true;
+			this.Input3Tab.BackColor = System.Drawing.SystemColors.ActiveCaption;
+			this.Input3Tab.Controls.Add(this.label60);
+			this.Input3Tab.Controls.Add(this.Verify2_TB);
+			this.Input3Tab.Controls.Add(this.Verify2_Label);
+			this.Input3Tab.Controls.Add(this.label169);
+			this.Input3Tab.Controls.Add(this.Di_in_TB1);
+			this.Input3Tab.Controls.Add(this.Di_in_Label1);
+			this.Input3Tab.Controls.Add(this.h6_TB);
+			this.Input3Tab.Controls.Add(this.label107);
+			this.Input3Tab.Controls.Add(this.NextSheet3_btn);
+			this.Input3Tab.Controls.Add(this.label175);
+			this.Input3Tab.Controls.Add(this.ht_TB);
+			this.Input3Tab.Controls.Add(this.ht_Label);
+			this.Input3Tab.Controls.Add(this.label170);
+			this.Input3Tab.Controls.Add(this.ht6_TB);
+			this.Input3Tab.Controls.Add(this.ht6_Label);
+			this.Input3Tab.Controls.Add(this.label172);
+			this.Input3Tab.Controls.Add(this.ht5_TB);
+			this.Input3Tab.Controls.Add(this.ht5_Label);
+			this.Input3Tab.Controls.Add(this.label158);
+			this.Input3Tab.Controls.Add(this.ht4_TB);
+			this.Input3Tab.Controls.Add(this.ht4_Label);
+			this.Input3Tab.Controls.Add(this.label160);
+			this.Input3Tab.Controls.Add(this.ht3_TB);
+			this.Input3Tab.Controls.Add(this.ht3_Label);
+			this.Input3Tab.Controls.Add(this.label72);
+			this.Input3Tab.Controls.Add(this.ht2_TB);
+			this.Input3Tab.Controls.Add(this.ht2_Label);
+			this.Input3Tab.Controls.Add(this.label155);
+			this.Input3Tab.Controls.Add(this.ht1_TB);
+			this.Input3Tab.Controls.Add(this.ht1_Label);
+			this.Input3Tab.Controls.Add(this.Step5_3_Label);
+			this.Input3Tab.Controls.Add(this.label93);
+			this.Input3Tab.Controls.Add(this.Hvr_TB);
+			this.Input3Tab.Controls.Add(this.Hvr_Label);
+			this.Input3Tab.Controls.Add(this.Verify1_TB);
+			this.Input3Tab.Controls.Add(this.Verify1_Label);
+			this.Input3Tab.Controls.Add(this.label99);
+			this.Input3Tab.Controls.Add(this.Hv_Label);
+			this.Input3Tab.Controls.Add(this.Step5_2_Label);
+			this.Input3Tab.Controls.Add(this.Hv_TB);
+			this.Input3Tab.Controls.Add(this.label153);
+			this.Input3Tab.Controls.Add(this.h6_Label);
+			this.Input3Tab.Controls.Add(this.Calculate5_btn);
+			this.Input3Tab.Controls.Add(this.label53);
+			this.Input3Tab.Controls.Add(this.label55);
+			this.Input3Tab.Controls.Add(this.label58);
+			this.Input3Tab.Controls.Add(this.label66);
+			this.Input3Tab.Controls.Add(this.h5_TB);
+			this.Input3Tab.Controls.Add(this.h5_Label);
+			this.Input3Tab.Controls.Add(this.Step5_1_Label);
+			this.Input3Tab.Controls.Add(this.label78);
+			this.Input3Tab.Controls.Add(this.h3_TB);
+			this.Input3Tab.Controls.Add(this.h3_Label);
+			this.Input3Tab.Controls.Add(this.label82);
+			this.Input3Tab.Controls.Add(this.h1_TB);
+			this.Input3Tab.Controls.Add(this.label84);
+			this.Input3Tab.Controls.Add(this.Step5_Label);
+			this.Input3Tab.Controls.Add(this.in_Label);
+			this.Input3Tab.Controls.Add(this.h1_Label);
+			this.Input3Tab.Controls.Add(this.h4_TB);
+			this.Input3Tab.Controls.Add(this.h4_Label);
+			this.Input3Tab.Controls.Add(this.h2_TB);
+			this.Input3Tab.Controls.Add(this.h2_Label);
+			this.Input3Tab.Controls.Add(this.label10);
+			this.Input3Tab.Controls.Add(this.label41);
+			this.Input3Tab.Location = new System.Drawing.Point(4, 29);
+			this.Input3Tab.Name = "Input3Tab";
+			this.Input3Tab.Size = new System.Drawing.Size(1151, 810);
+			this.Input3Tab.TabIndex = 11;
+			this.Input3Tab.Text = "   Input3   ";
+			// 
+			// label60
+			// 
+			this.label60.AutoSize = true;
+			this.label60.BackColor = System.Drawing.Color.Transparent;
+			this.label60.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label60.Location = new System.Drawing.Point(735, 506);
+			this.label60.Name = "label60";
+			this.label60.Size = new System.Drawing.Size(123, 20);
+			this.label60.TabIndex = 662;
+			this.label60.Text = "(minimum 1 ft)";
+			// 
+			// Verify2_TB
+			// 
+			this.Verify2_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Verify2_TB.Location = new System.Drawing.Point(406, 861);
+			this.Verify2_TB.Name = "Verify2_TB";
+			this.Verify2_TB.ReadOnly = true;
+			this.Verify2_TB.Size = new System.Drawing.Size(610, 26);
+			this.Verify2_TB.TabIndex = 661;
+			// 
+			// Verify2_Label
+			// 
+			this.Verify2_Label.AutoSize = true;
+			this.Verify2_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Verify2_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Verify2_Label.Location = new System.Drawing.Point(41, 862);
+			this.Verify2_Label.Name = "Verify2_Label";
+			this.Verify2_Label.Size = new System.Drawing.Size(206, 20);
+			this.Verify2_Label.TabIndex = 660;
+			this.Verify2_Label.Text = "Verfication2 (ht == Din) :";
+			// 
+			// label169
+			// 
+			this.label169.AutoSize = true;
+			this.label169.BackColor = System.Drawing.Color.Transparent;
+			this.label169.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label169.Location = new System.Drawing.Point(668, 833);
+			this.label169.Name = "label169";
+			this.label169.Size = new System.Drawing.Size(23, 20);
+			this.label169.TabIndex = 659;
+			this.label169.Text = "in";
+			// 
+			// Di_in_TB1
+			// 
+			this.Di_in_TB1.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Di_in_TB1.Location = new System.Drawing.Point(406, 829);
+			this.Di_in_TB1.Name = "Di_in_TB1";
+			this.Di_in_TB1.ReadOnly = true;
+			this.Di_in_TB1.Size = new System.Drawing.Size(250, 26);
+			this.Di_in_TB1.TabIndex = 658;
+			// 
+			// Di_in_Label1
+			// 
+			this.Di_in_Label1.AutoSize = true;
+			this.Di_in_Label1.BackColor = System.Drawing.Color.Transparent;
+			this.Di_in_Label1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Di_in_Label1.Location = new System.Drawing.Point(40, 833);
+			this.Di_in_Label1.Name = "Di_in_Label1";
+			this.Di_in_Label1.Size = new System.Drawing.Size(243, 20);
+			this.Di_in_Label1.TabIndex = 657;
+			this.Di_in_Label1.Text = "Vessel Inside diameter, Di_in";
+			// 
+			// h6_TB
+			// 
+			this.h6_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.h6_TB.Location = new System.Drawing.Point(408, 503);
+			this.h6_TB.Name = "h6_TB";
+			this.h6_TB.Size = new System.Drawing.Size(250, 26);
+			this.h6_TB.TabIndex = 656;
+			this.h6_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.h6_TB_KeyDown);
+			// 
+			// label107
+			// 
+			this.label107.AutoSize = true;
+			this.label107.BackColor = System.Drawing.Color.Transparent;
+			this.label107.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label107.Location = new System.Drawing.Point(735, 445);
+			this.label107.Name = "label107";
+			this.label107.Size = new System.Drawing.Size(197, 20);
+			this.label107.TabIndex = 655;
+			this.label107.Text = "(Larger of 0.2*D or 2 ft)";
+			// 
+			// NextSheet3_btn
+			// 
+			this.NextSheet3_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.NextSheet3_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.NextSheet3_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.NextSheet3_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.NextSheet3_btn.Location = new System.Drawing.Point(864, 916);
+			this.NextSheet3_btn.Name = "NextSheet3_btn";
+			this.NextSheet3_btn.Size = new System.Drawing.Size(178, 35);
+			this.NextSheet3_btn.TabIndex = 654;
+			this.NextSheet3_btn.Text = "Next Sheet";
+			this.NextSheet3_btn.UseVisualStyleBackColor = false;
+			this.NextSheet3_btn.Click += new System.EventHandler(this.NextSheet3_btn_Click_1);
+			// 
+			// label175
+			// 
+			this.label175.AutoSize = true;
+			this.label175.BackColor = System.Drawing.Color.Transparent;
+			this.label175.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label175.Location = new System.Drawing.Point(668, 803);
+			this.label175.Name = "label175";
+			this.label175.Size = new System.Drawing.Size(23, 20);
+			this.label175.TabIndex = 653;
+			this.label175.Text = "in";
+			// 
+			// ht_TB
+			// 
+			this.ht_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ht_TB.Location = new System.Drawing.Point(406, 797);
+			this.ht_TB.Name = "ht_TB";
+			this.ht_TB.ReadOnly = true;
+			this.ht_TB.Size = new System.Drawing.Size(250, 26);
+			this.ht_TB.TabIndex = 652;
+			// 
+			// ht_Label
+			// 
+			this.ht_Label.AutoSize = true;
+			this.ht_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ht_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ht_Label.Location = new System.Drawing.Point(38, 800);
+			this.ht_Label.Name = "ht_Label";
+			this.ht_Label.Size = new System.Drawing.Size(182, 20);
+			this.ht_Label.TabIndex = 651;
+			this.ht_Label.Text = "Total inside height, ht";
+			// 
+			// label170
+			// 
+			this.label170.AutoSize = true;
+			this.label170.BackColor = System.Drawing.Color.Transparent;
+			this.label170.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label170.Location = new System.Drawing.Point(668, 771);
+			this.label170.Name = "label170";
+			this.label170.Size = new System.Drawing.Size(23, 20);
+			this.label170.TabIndex = 649;
+			this.label170.Text = "in";
+			// 
+			// ht6_TB
+			// 
+			this.ht6_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ht6_TB.Location = new System.Drawing.Point(406, 765);
+			this.ht6_TB.Name = "ht6_TB";
+			this.ht6_TB.ReadOnly = true;
+			this.ht6_TB.Size = new System.Drawing.Size(250, 26);
+			this.ht6_TB.TabIndex = 648;
+			// 
+			// ht6_Label
+			// 
+			this.ht6_Label.AutoSize = true;
+			this.ht6_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ht6_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ht6_Label.Location = new System.Drawing.Point(38, 768);
+			this.ht6_Label.Name = "ht6_Label";
+			this.ht6_Label.Size = new System.Drawing.Size(264, 20);
+			this.ht6_Label.TabIndex = 647;
+			this.ht6_Label.Text = "Bottom of vertical meshpad, ht6";
+			// 
+			// label172
+			// 
+			this.label172.AutoSize = true;
+			this.label172.BackColor = System.Drawing.Color.Transparent;
+			this.label172.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label172.Location = new System.Drawing.Point(668, 739);
+			this.label172.Name = "label172";
+			this.label172.Size = new System.Drawing.Size(23, 20);
+			this.label172.TabIndex = 646;
+			this.label172.Text = "in";
+			// 
+			// ht5_TB
+			// 
+			this.ht5_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ht5_TB.Location = new System.Drawing.Point(406, 733);
+			this.ht5_TB.Name = "ht5_TB";
+			this.ht5_TB.ReadOnly = true;
+			this.ht5_TB.Size = new System.Drawing.Size(250, 26);
+			this.ht5_TB.TabIndex = 645;
+			// 
+			// ht5_Label
+			// 
+			this.ht5_Label.AutoSize = true;
+			this.ht5_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ht5_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ht5_Label.Location = new System.Drawing.Point(38, 736);
+			this.ht5_Label.Name = "ht5_Label";
+			this.ht5_Label.Size = new System.Drawing.Size(91, 20);
+			this.ht5_Label.TabIndex = 644;
+			this.ht5_Label.Text = "HHLL, ht5";
+			// 
+			// label158
+			// 
+			this.label158.AutoSize = true;
+			this.label158.BackColor = System.Drawing.Color.Transparent;
+			this.label158.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label158.Location = new System.Drawing.Point(668, 707);
+			this.label158.Name = "label158";
+			this.label158.Size = new System.Drawing.Size(23, 20);
+			this.label158.TabIndex = 631;
+			this.label158.Text = "in";
+			// 
+			// ht4_TB
+			// 
+			this.ht4_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ht4_TB.Location = new System.Drawing.Point(406, 701);
+			this.ht4_TB.Name = "ht4_TB";
+			this.ht4_TB.ReadOnly = true;
+			this.ht4_TB.Size = new System.Drawing.Size(250, 26);
+			this.ht4_TB.TabIndex = 630;
+			// 
+			// ht4_Label
+			// 
+			this.ht4_Label.AutoSize = true;
+			this.ht4_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ht4_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ht4_Label.Location = new System.Drawing.Point(38, 704);
+			this.ht4_Label.Name = "ht4_Label";
+			this.ht4_Label.Size = new System.Drawing.Size(78, 20);
+			this.ht4_Label.TabIndex = 629;
+			this.ht4_Label.Text = "HLL, ht4";
+			// 
+			// label160
+			// 
+			this.label160.AutoSize = true;
+			this.label160.BackColor = System.Drawing.Color.Transparent;
+			this.label160.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label160.Location = new System.Drawing.Point(668, 675);
+			this.label160.Name = "label160";
+			this.label160.Size = new System.Drawing.Size(23, 20);
+			this.label160.TabIndex = 628;
+			this.label160.Text = "in";
+			// 
+			// ht3_TB
+			// 
+			this.ht3_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ht3_TB.Location = new System.Drawing.Point(406, 669);
+			this.ht3_TB.Name = "ht3_TB";
+			this.ht3_TB.ReadOnly = true;
+			this.ht3_TB.Size = new System.Drawing.Size(250, 26);
+			this.ht3_TB.TabIndex = 627;
+			// 
+			// ht3_Label
+			// 
+			this.ht3_Label.AutoSize = true;
+			this.ht3_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ht3_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ht3_Label.Location = new System.Drawing.Point(38, 672);
+			this.ht3_Label.Name = "ht3_Label";
+			this.ht3_Label.Size = new System.Drawing.Size(77, 20);
+			this.ht3_Label.TabIndex = 626;
+			this.ht3_Label.Text = "NLL, ht3";
+			// 
+			// label72
+			// 
+			this.label72.AutoSize = true;
+			this.label72.BackColor = System.Drawing.Color.Transparent;
+			this.label72.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label72.Location = new System.Drawing.Point(668, 643);
+			this.label72.Name = "label72";
+			this.label72.Size = new System.Drawing.Size(23, 20);
+			this.label72.TabIndex = 625;
+			this.label72.Text = "in";
+			// 
+			// ht2_TB
+			// 
+			this.ht2_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ht2_TB.Location = new System.Drawing.Point(406, 637);
+			this.ht2_TB.Name = "ht2_TB";
+			this.ht2_TB.ReadOnly = true;
+			this.ht2_TB.Size = new System.Drawing.Size(250, 26);
+			this.ht2_TB.TabIndex = 624;
+			// 
+			// ht2_Label
+			// 
+			this.ht2_Label.AutoSize = true;
+			this.ht2_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ht2_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ht2_Label.Location = new System.Drawing.Point(38, 640);
+			this.ht2_Label.Name = "ht2_Label";
+			this.ht2_Label.Size = new System.Drawing.Size(75, 20);
+			this.ht2_Label.TabIndex = 623;
+			this.ht2_Label.Text = "LLL, ht2";
+			// 
+			// label155
+			// 
+			this.label155.AutoSize = true;
+			this.label155.BackColor = System.Drawing.Color.Transparent;
+			this.label155.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label155.Location = new System.Drawing.Point(668, 611);
+			this.label155.Name = "label155";
+			this.label155.Size = new System.Drawing.Size(23, 20);
+			this.label155.TabIndex = 622;
+			this.label155.Text = "in";
+			// 
+			// ht1_TB
+			// 
+			this.ht1_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.ht1_TB.Location = new System.Drawing.Point(406, 605);
+			this.ht1_TB.Name = "ht1_TB";
+			this.ht1_TB.ReadOnly = true;
+			this.ht1_TB.Size = new System.Drawing.Size(250, 26);
+			this.ht1_TB.TabIndex = 621;
+			// 
+			// ht1_Label
+			// 
+			this.ht1_Label.AutoSize = true;
+			this.ht1_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ht1_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ht1_Label.Location = new System.Drawing.Point(38, 608);
+			this.ht1_Label.Name = "ht1_Label";
+			this.ht1_Label.Size = new System.Drawing.Size(85, 20);
+			this.ht1_Label.TabIndex = 620;
+			this.ht1_Label.Text = "LLLL, ht1";
+			// 
+			// Step5_3_Label
+			// 
+			this.Step5_3_Label.AutoSize = true;
+			this.Step5_3_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step5_3_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step5_3_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step5_3_Label.Location = new System.Drawing.Point(40, 555);
+			this.Step5_3_Label.Name = "Step5_3_Label";
+			this.Step5_3_Label.Size = new System.Drawing.Size(410, 24);
+			this.Step5_3_Label.TabIndex = 619;
+			this.Step5_3_Label.Text = "Cumulative Levels from bottom and heights";
+			// 
+			// label93
+			// 
+			this.label93.AutoSize = true;
+			this.label93.BackColor = System.Drawing.Color.Transparent;
+			this.label93.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label93.Location = new System.Drawing.Point(670, 445);
+			this.label93.Name = "label93";
+			this.label93.Size = new System.Drawing.Size(23, 20);
+			this.label93.TabIndex = 618;
+			this.label93.Text = "in";
+			// 
+			// Hvr_TB
+			// 
+			this.Hvr_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Hvr_TB.Location = new System.Drawing.Point(408, 439);
+			this.Hvr_TB.Name = "Hvr_TB";
+			this.Hvr_TB.ReadOnly = true;
+			this.Hvr_TB.Size = new System.Drawing.Size(250, 26);
+			this.Hvr_TB.TabIndex = 617;
+			// 
+			// Hvr_Label
+			// 
+			this.Hvr_Label.AutoSize = true;
+			this.Hvr_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Hvr_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Hvr_Label.Location = new System.Drawing.Point(40, 442);
+			this.Hvr_Label.Name = "Hvr_Label";
+			this.Hvr_Label.Size = new System.Drawing.Size(268, 20);
+			this.Hvr_Label.TabIndex = 616;
+			this.Hvr_Label.Text = "Recommended vapor space, Hvr";
+			// 
+			// Verify1_TB
+			// 
+			this.Verify1_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Verify1_TB.Location = new System.Drawing.Point(408, 471);
+			this.Verify1_TB.Name = "Verify1_TB";
+			this.Verify1_TB.ReadOnly = true;
+			this.Verify1_TB.Size = new System.Drawing.Size(610, 26);
+			this.Verify1_TB.TabIndex = 615;
+			// 
+			// Verify1_Label
+			// 
+			this.Verify1_Label.AutoSize = true;
+			this.Verify1_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Verify1_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Verify1_Label.Location = new System.Drawing.Point(40, 474);
+			this.Verify1_Label.Name = "Verify1_Label";
+			this.Verify1_Label.Size = new System.Drawing.Size(211, 20);
+			this.Verify1_Label.TabIndex = 614;
+			this.Verify1_Label.Text = "Verfication1 (Hv >= Hvr) :";
+			// 
+			// label99
+			// 
+			this.label99.AutoSize = true;
+			this.label99.BackColor = System.Drawing.Color.Transparent;
+			this.label99.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label99.Location = new System.Drawing.Point(670, 413);
+			this.label99.Name = "label99";
+			this.label99.Size = new System.Drawing.Size(23, 20);
+			this.label99.TabIndex = 613;
+			this.label99.Text = "in";
+			// 
+			// Hv_Label
+			// 
+			this.Hv_Label.AutoSize = true;
+			this.Hv_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Hv_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Hv_Label.Location = new System.Drawing.Point(40, 410);
+			this.Hv_Label.Name = "Hv_Label";
+			this.Hv_Label.Size = new System.Drawing.Size(141, 20);
+			this.Hv_Label.TabIndex = 612;
+			this.Hv_Label.Text = "Vapor space, Hv";
+			// 
+			// Step5_2_Label
+			// 
+			this.Step5_2_Label.AutoSize = true;
+			this.Step5_2_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step5_2_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step5_2_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step5_2_Label.Location = new System.Drawing.Point(40, 362);
+			this.Step5_2_Label.Name = "Step5_2_Label";
+			this.Step5_2_Label.Size = new System.Drawing.Size(131, 24);
+			this.Step5_2_Label.TabIndex = 611;
+			this.Step5_2_Label.Text = "Vapor Space";
+			// 
+			// Hv_TB
+			// 
+			this.Hv_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Hv_TB.Location = new System.Drawing.Point(408, 410);
+			this.Hv_TB.Name = "Hv_TB";
+			this.Hv_TB.ReadOnly = true;
+			this.Hv_TB.Size = new System.Drawing.Size(250, 26);
+			this.Hv_TB.TabIndex = 610;
+			// 
+			// label153
+			// 
+			this.label153.AutoSize = true;
+			this.label153.BackColor = System.Drawing.Color.Transparent;
+			this.label153.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label153.Location = new System.Drawing.Point(670, 506);
+			this.label153.Name = "label153";
+			this.label153.Size = new System.Drawing.Size(23, 20);
+			this.label153.TabIndex = 609;
+			this.label153.Text = "in";
+			// 
+			// h6_Label
+			// 
+			this.h6_Label.AutoSize = true;
+			this.h6_Label.BackColor = System.Drawing.Color.Transparent;
+			this.h6_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.h6_Label.Location = new System.Drawing.Point(40, 506);
+			this.h6_Label.Name = "h6_Label";
+			this.h6_Label.Size = new System.Drawing.Size(246, 20);
+			this.h6_Label.TabIndex = 608;
+			this.h6_Label.Text = "HHLL to vertical meshpad, h6";
+			// 
+			// Calculate5_btn
+			// 
+			this.Calculate5_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.Calculate5_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Calculate5_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Calculate5_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.Calculate5_btn.Location = new System.Drawing.Point(36, 919);
+			this.Calculate5_btn.Name = "Calculate5_btn";
+			this.Calculate5_btn.Size = new System.Drawing.Size(184, 35);
+			this.Calculate5_btn.TabIndex = 607;
+			this.Calculate5_btn.Text = "Calculate5";
+			this.Calculate5_btn.UseVisualStyleBackColor = false;
+			this.Calculate5_btn.Click += new System.EventHandler(this.Calculate5_btn_Click);
+			// 
+			// label53
+			// 
+			this.label53.AutoSize = true;
+			this.label53.BackColor = System.Drawing.Color.Transparent;
+			this.label53.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label53.Location = new System.Drawing.Point(735, 259);
+			this.label53.Name = "label53";
+			this.label53.Size = new System.Drawing.Size(83, 20);
+			this.label53.TabIndex = 591;
+			this.label53.Text = "(min 6 in)";
+			// 
+			// label55
+			// 
+			this.label55.AutoSize = true;
+			this.label55.BackColor = System.Drawing.Color.Transparent;
+			this.label55.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label55.Location = new System.Drawing.Point(735, 230);
+			this.label55.Name = "label55";
+			this.label55.Size = new System.Drawing.Size(83, 20);
+			this.label55.TabIndex = 590;
+			this.label55.Text = "(min 4 in)";
+			// 
+			// label58
+			// 
+			this.label58.AutoSize = true;
+			this.label58.BackColor = System.Drawing.Color.Transparent;
+			this.label58.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label58.Location = new System.Drawing.Point(735, 198);
+			this.label58.Name = "label58";
+			this.label58.Size = new System.Drawing.Size(93, 20);
+			this.label58.TabIndex = 589;
+			this.label58.Text = "(min 12 in)";
+			// 
+			// label66
+			// 
+			this.label66.AutoSize = true;
+			this.label66.BackColor = System.Drawing.Color.Transparent;
+			this.label66.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label66.Location = new System.Drawing.Point(667, 323);
+			this.label66.Name = "label66";
+			this.label66.Size = new System.Drawing.Size(23, 20);
+			this.label66.TabIndex = 584;
+			this.label66.Text = "in";
+			// 
+			// h5_TB
+			// 
+			this.h5_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.h5_TB.Location = new System.Drawing.Point(408, 323);
+			this.h5_TB.Name = "h5_TB";
+			this.h5_TB.Size = new System.Drawing.Size(250, 26);
+			this.h5_TB.TabIndex = 579;
+			this.h5_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.h5_TB_KeyDown);
+			// 
+			// h5_Label
+			// 
+			this.h5_Label.AutoSize = true;
+			this.h5_Label.BackColor = System.Drawing.Color.Transparent;
+			this.h5_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.h5_Label.Location = new System.Drawing.Point(35, 323);
+			this.h5_Label.Name = "h5_Label";
+			this.h5_Label.Size = new System.Drawing.Size(144, 20);
+			this.h5_Label.TabIndex = 578;
+			this.h5_Label.Text = "HLL to HHLL, h5";
+			// 
+			// Step5_1_Label
+			// 
+			this.Step5_1_Label.AutoSize = true;
+			this.Step5_1_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step5_1_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step5_1_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step5_1_Label.Location = new System.Drawing.Point(37, 154);
+			this.Step5_1_Label.Name = "Step5_1_Label";
+			this.Step5_1_Label.Size = new System.Drawing.Size(133, 24);
+			this.Step5_1_Label.TabIndex = 575;
+			this.Step5_1_Label.Text = "Liquid Levels";
+			// 
+			// label78
+			// 
+			this.label78.AutoSize = true;
+			this.label78.BackColor = System.Drawing.Color.Transparent;
+			this.label78.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label78.Location = new System.Drawing.Point(667, 259);
+			this.label78.Name = "label78";
+			this.label78.Size = new System.Drawing.Size(23, 20);
+			this.label78.TabIndex = 574;
+			this.label78.Text = "in";
+			// 
+			// h3_TB
+			// 
+			this.h3_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.h3_TB.Location = new System.Drawing.Point(408, 259);
+			this.h3_TB.Name = "h3_TB";
+			this.h3_TB.Size = new System.Drawing.Size(250, 26);
+			this.h3_TB.TabIndex = 573;
+			this.h3_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.h3_TB_KeyDown);
+			// 
+			// h3_Label
+			// 
+			this.h3_Label.AutoSize = true;
+			this.h3_Label.BackColor = System.Drawing.Color.Transparent;
+			this.h3_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.h3_Label.Location = new System.Drawing.Point(35, 262);
+			this.h3_Label.Name = "h3_Label";
+			this.h3_Label.Size = new System.Drawing.Size(127, 20);
+			this.h3_Label.TabIndex = 572;
+			this.h3_Label.Text = "LLL to NLL, h3";
+			// 
+			// label82
+			// 
+			this.label82.AutoSize = true;
+			this.label82.BackColor = System.Drawing.Color.Transparent;
+			this.label82.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label82.Location = new System.Drawing.Point(667, 291);
+			this.label82.Name = "label82";
+			this.label82.Size = new System.Drawing.Size(23, 20);
+			this.label82.TabIndex = 571;
+			this.label82.Text = "in";
+			// 
+			// h1_TB
+			// 
+			this.h1_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.h1_TB.Location = new System.Drawing.Point(408, 195);
+			this.h1_TB.Name = "h1_TB";
+			this.h1_TB.Size = new System.Drawing.Size(250, 26);
+			this.h1_TB.TabIndex = 570;
+			this.h1_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.h1_TB_KeyDown);
+			// 
+			// label84
+			// 
+			this.label84.AutoSize = true;
+			this.label84.BackColor = System.Drawing.Color.Transparent;
+			this.label84.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label84.Location = new System.Drawing.Point(667, 230);
+			this.label84.Name = "label84";
+			this.label84.Size = new System.Drawing.Size(23, 20);
+			this.label84.TabIndex = 569;
+			this.label84.Text = "in";
+			// 
+			// Step5_Label
+			// 
+			this.Step5_Label.AutoSize = true;
+			this.Step5_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step5_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step5_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step5_Label.Location = new System.Drawing.Point(37, 100);
+			this.Step5_Label.Name = "Step5_Label";
+			this.Step5_Label.Size = new System.Drawing.Size(184, 24);
+			this.Step5_Label.TabIndex = 568;
+			this.Step5_Label.Text = "Step 5 - Set Levels";
+			// 
+			// in_Label
+			// 
+			this.in_Label.AutoSize = true;
+			this.in_Label.BackColor = System.Drawing.Color.Transparent;
+			this.in_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.in_Label.Location = new System.Drawing.Point(667, 198);
+			this.in_Label.Name = "in_Label";
+			this.in_Label.Size = new System.Drawing.Size(23, 20);
+			this.in_Label.TabIndex = 567;
+			this.in_Label.Text = "in";
+			// 
+			// h1_Label
+			// 
+			this.h1_Label.AutoSize = true;
+			this.h1_Label.BackColor = System.Drawing.Color.Transparent;
+			this.h1_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.h1_Label.Location = new System.Drawing.Point(35, 198);
+			this.h1_Label.Name = "h1_Label";
+			this.h1_Label.Size = new System.Drawing.Size(163, 20);
+			this.h1_Label.TabIndex = 566;
+			this.h1_Label.Text = "Bottom to LLLL, h1";
+			// 
+			// h4_TB
+			// 
+			this.h4_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.h4_TB.Location = new System.Drawing.Point(408, 291);
+			this.h4_TB.Name = "h4_TB";
+			this.h4_TB.Size = new System.Drawing.Size(250, 26);
+			this.h4_TB.TabIndex = 565;
+			this.h4_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.h4_TB_KeyDown);
+			// 
+			// h4_Label
+			// 
+			this.h4_Label.AutoSize = true;
+			this.h4_Label.BackColor = System.Drawing.Color.Transparent;
+			this.h4_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.h4_Label.Location = new System.Drawing.Point(35, 291);
+			this.h4_Label.Name = "h4_Label";
+			this.h4_Label.Size = new System.Drawing.Size(130, 20);
+			this.h4_Label.TabIndex = 564;
+			this.h4_Label.Text = "NLL to HLL, h4";
+			// 
+			// h2_TB
+			// 
+			this.h2_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.h2_TB.Location = new System.Drawing.Point(408, 227);
+			this.h2_TB.Name = "h2_TB";
+			this.h2_TB.Size = new System.Drawing.Size(250, 26);
+			this.h2_TB.TabIndex = 563;
+			this.h2_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.h2_TB_KeyDown);
+			// 
+			// h2_Label
+			// 
+			this.h2_Label.AutoSize = true;
+			this.h2_Label.BackColor = System.Drawing.Color.Transparent;
+			this.h2_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.h2_Label.Location = new System.Drawing.Point(35, 230);
+			this.h2_Label.Name = "h2_Label";
+			this.h2_Label.Size = new System.Drawing.Size(135, 20);
+			this.h2_Label.TabIndex = 562;
+			this.h2_Label.Text = "LLLL to LLL, h2";
+			// 
+			// label10
+			// 
+			this.label10.AutoSize = true;
+			this.label10.BackColor = System.Drawing.Color.MediumBlue;
+			this.label10.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label10.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.label10.Location = new System.Drawing.Point(36, 39);
+			this.label10.Name = "label10";
+			this.label10.Size = new System.Drawing.Size(471, 25);
+			this.label10.TabIndex = 124;
+			this.label10.Text = "Sizing of a Two Phase Horizontal Separator";
+			// 
+			// label41
+			// 
+			this.label41.AutoSize = true;
+			this.label41.BackColor = System.Drawing.Color.MediumBlue;
+			this.label41.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label41.ForeColor = System.Drawing.Color.White;
+			this.label41.Location = new System.Drawing.Point(722, 38);
+			this.label41.Name = "label41";
+			this.label41.Size = new System.Drawing.Size(400, 26);
+			this.label41.TabIndex = 123;
+			this.label41.Text = "TwoPhaseHorizontalSeparatorSizing";
+
+			this.Input4Tab.AutoScroll = true;
+			this.Input4Tab.BackColor = System.Drawing.SystemColors.ActiveCaption;
+			this.Input4Tab.Controls.Add(this.Step6_5_Label);
+			this.Input4Tab.Controls.Add(this.Verify7_TB);
+			this.Input4Tab.Controls.Add(this.Verify7_Label);
+			this.Input4Tab.Controls.Add(this.label31);
+			this.Input4Tab.Controls.Add(this.Vr5_TB);
+			this.Input4Tab.Controls.Add(this.Vr5_Label);
+			this.Input4Tab.Controls.Add(this.label36);
+			this.Input4Tab.Controls.Add(this.V5_TB);
+			this.Input4Tab.Controls.Add(this.V5_Label);
+			this.Input4Tab.Controls.Add(this.label57);
+			this.Input4Tab.Controls.Add(this.ht3_TB1);
+			this.Input4Tab.Controls.Add(this.ht3_Label1);
+			this.Input4Tab.Controls.Add(this.NextSheet4_btn);
+			this.Input4Tab.Controls.Add(this.Calculate6_btn);
+			this.Input4Tab.Controls.Add(this.Step6_4_Label);
+			this.Input4Tab.Controls.Add(this.Verify6_TB);
+			this.Input4Tab.Controls.Add(this.Verify6_Label);
+			this.Input4Tab.Controls.Add(this.label154);
+			this.Input4Tab.Controls.Add(this.Vr4_TB);
+			this.Input4Tab.Controls.Add(this.Vr4_Label);
+			this.Input4Tab.Controls.Add(this.label157);
+			this.Input4Tab.Controls.Add(this.V4_TB);
+			this.Input4Tab.Controls.Add(this.V4_Label);
+			this.Input4Tab.Controls.Add(this.label161);
+			this.Input4Tab.Controls.Add(this.h5_TB1);
+			this.Input4Tab.Controls.Add(this.h5_Label1);
+			this.Input4Tab.Controls.Add(this.Step6_3_Label);
+			this.Input4Tab.Controls.Add(this.Verify5_TB);
+			this.Input4Tab.Controls.Add(this.Verify5_Label);
+			this.Input4Tab.Controls.Add(this.label145);
+			this.Input4Tab.Controls.Add(this.Vr3_TB);
+			this.Input4Tab.Controls.Add(this.Vr3_Label);
+			this.Input4Tab.Controls.Add(this.label147);
+
+        }
+    }
+}
