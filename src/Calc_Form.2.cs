@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.IO;
 using System.Drawing.Printing;
-using WindowsFormsApplication3;
 
 namespace TwoPhaseHorizontalSepSizingTrial
 {
