@@ -220,6 +220,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
 			this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 			this.BackColor = System.Drawing.SystemColors.ActiveCaption;
 			this.ClientSize = new System.Drawing.Size(1201, 778);
+			this.Controls.Add(this.label32);
 			this.Controls.Add(this.Print_Button);
 			this.Controls.Add(this.tabControl1);
 			this.Controls.Add(this.menuStrip1);

@@ -501,11 +501,682 @@ namespace TwoPhaseHorizontalSepSizingTrial
 			// 
 			this.Input1Tab.AutoScroll = true;
 			this.Input1Tab.BackColor = System.Drawing.SystemColors.ActiveCaption;
+			this.Input1Tab.Controls.Add(this.Main_Label);
+			this.Input1Tab.Controls.Add(this.TPHSS_Label);
+			this.Input1Tab.Controls.Add(this.Client_Label);
+			this.Input1Tab.Controls.Add(this.Client_TB);
+			this.Input1Tab.Controls.Add(this.Description_Label);
+			this.Input1Tab.Controls.Add(this.Description_TB);
+			this.Input1Tab.Controls.Add(this.ProjectName_Label);
+			this.Input1Tab.Controls.Add(this.ProjectName_TB);
+			this.Input1Tab.Controls.Add(this.ProjectNumber_Label);
+			this.Input1Tab.Controls.Add(this.ProjectNumber_TB);
+			this.Input1Tab.Controls.Add(this.DesignedBy_Label);
+			this.Input1Tab.Controls.Add(this.DesignedBy_TB);
+			this.Input1Tab.Controls.Add(this.Date_Label);
+			this.Input1Tab.Controls.Add(this.Date_TB);
+			this.Input1Tab.Controls.Add(this.Step1_Label);
+			this.Input1Tab.Controls.Add(this.Pg_Label);
+			this.Input1Tab.Controls.Add(this.Pg_TB);
+			this.Input1Tab.Controls.Add(this.psig_Label);
+			this.Input1Tab.Controls.Add(this.Pa_Label);
+			this.Input1Tab.Controls.Add(this.Pa_TB);
+			this.Input1Tab.Controls.Add(this.psia_Label);
+			this.Input1Tab.Controls.Add(this.Tf_Label);
+			this.Input1Tab.Controls.Add(this.Tf_TB);
+			this.Input1Tab.Controls.Add(this.degF_Label);
+			this.Input1Tab.Controls.Add(this.Qgs_Label);
+			this.Input1Tab.Controls.Add(this.Qgs_TB);
+			this.Input1Tab.Controls.Add(this.mmscfd_Label);
+			this.Input1Tab.Controls.Add(this.MW_Label);
+			this.Input1Tab.Controls.Add(this.MW_TB);
+			this.Input1Tab.Controls.Add(this.lbperlbmol_Label);
+			this.Input1Tab.Controls.Add(this.Z_Label);
+			this.Input1Tab.Controls.Add(this.Z_TB);
+			this.Input1Tab.Controls.Add(this.mu_g_Label);
+			this.Input1Tab.Controls.Add(this.mu_g_TB);
+			this.Input1Tab.Controls.Add(this.cP_Label);
+			this.Input1Tab.Controls.Add(this.Ql_Label);
+			this.Input1Tab.Controls.Add(this.Ql_TB);
+			this.Input1Tab.Controls.Add(this.ft3permin_Label);
+			this.Input1Tab.Controls.Add(this.rho_l_Label);
+			this.Input1Tab.Controls.Add(this.rho_l_TB);
+			this.Input1Tab.Controls.Add(this.lbperft3_Label);
+			this.Input1Tab.Controls.Add(this.mu_l_Label);
+			this.Input1Tab.Controls.Add(this.mu_l_TB);
+			this.Input1Tab.Controls.Add(this.label1);
+			this.Input1Tab.Controls.Add(this.rho_m_Label);
+			this.Input1Tab.Controls.Add(this.rho_m_TB);
+			this.Input1Tab.Controls.Add(this.label61);
+			this.Input1Tab.Controls.Add(this.label33);
+			this.Input1Tab.Controls.Add(this.Calculate1_btn);
+			this.Input1Tab.Controls.Add(this.rho_g_Label);
+			this.Input1Tab.Controls.Add(this.rho_g_TB);
+			this.Input1Tab.Controls.Add(this.label2);
+			this.Input1Tab.Controls.Add(this.mg_Label);
+			this.Input1Tab.Controls.Add(this.mg_TB);
+			this.Input1Tab.Controls.Add(this.lbpers_Label);
+			this.Input1Tab.Controls.Add(this.Qg_Label);
+			this.Input1Tab.Controls.Add(this.Qg_TB);
+			this.Input1Tab.Controls.Add(this.label12);
+			this.Input1Tab.Controls.Add(this.NextSheet1_btn);
 			this.Input1Tab.Location = new System.Drawing.Point(4, 29);
 			this.Input1Tab.Name = "Input1Tab";
 			this.Input1Tab.Size = new System.Drawing.Size(1151, 810);
 			this.Input1Tab.TabIndex = 0;
 			this.Input1Tab.Text = "   Input1   ";
+			this.Input1Tab.Click += new System.EventHandler(this.InputTab_Click);
+			// 
+			// Main_Label
+			// 
+			this.Main_Label.AutoSize = true;
+			this.Main_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Main_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Main_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Main_Label.Location = new System.Drawing.Point(30, 38);
+			this.Main_Label.Name = "Main_Label";
+			this.Main_Label.Size = new System.Drawing.Size(471, 25);
+			this.Main_Label.TabIndex = 701;
+			this.Main_Label.Text = "Sizing of a Two Phase Horizontal Separator";
+			// 
+			// TPHSS_Label
+			// 
+			this.TPHSS_Label.AutoSize = true;
+			this.TPHSS_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.TPHSS_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.TPHSS_Label.ForeColor = System.Drawing.Color.White;
+			this.TPHSS_Label.Location = new System.Drawing.Point(716, 37);
+			this.TPHSS_Label.Name = "TPHSS_Label";
+			this.TPHSS_Label.Size = new System.Drawing.Size(400, 26);
+			this.TPHSS_Label.TabIndex = 702;
+			this.TPHSS_Label.Text = "TwoPhaseHorizontalSeparatorSizing";
+			// 
+			// Client_Label
+			// 
+			this.Client_Label.AutoSize = true;
+			this.Client_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Client_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Client_Label.Location = new System.Drawing.Point(29, 93);
+			this.Client_Label.Name = "Client_Label";
+			this.Client_Label.Size = new System.Drawing.Size(55, 20);
+			this.Client_Label.TabIndex = 703;
+			this.Client_Label.Text = "Client";
+			// 
+			// Client_TB
+			// 
+			this.Client_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Client_TB.Location = new System.Drawing.Point(200, 90);
+			this.Client_TB.Name = "Client_TB";
+			this.Client_TB.Size = new System.Drawing.Size(330, 26);
+			this.Client_TB.TabIndex = 704;
+			this.Client_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Client_TB_KeyDown);
+			// 
+			// Description_Label
+			// 
+			this.Description_Label.AutoSize = true;
+			this.Description_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Description_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Description_Label.Location = new System.Drawing.Point(29, 125);
+			this.Description_Label.Name = "Description_Label";
+			this.Description_Label.Size = new System.Drawing.Size(98, 20);
+			this.Description_Label.TabIndex = 705;
+			this.Description_Label.Text = "Description";
+			// 
+			// Description_TB
+			// 
+			this.Description_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Description_TB.Location = new System.Drawing.Point(200, 122);
+			this.Description_TB.Name = "Description_TB";
+			this.Description_TB.Size = new System.Drawing.Size(330, 26);
+			this.Description_TB.TabIndex = 706;
+			this.Description_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Description_TB_KeyDown);
+			// 
+			// ProjectName_Label
+			// 
+			this.ProjectName_Label.AutoSize = true;
+			this.ProjectName_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ProjectName_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ProjectName_Label.Location = new System.Drawing.Point(29, 157);
+			this.ProjectName_Label.Name = "ProjectName_Label";
+			this.ProjectName_Label.Size = new System.Drawing.Size(106, 20);
+			this.ProjectName_Label.TabIndex = 707;
+			this.ProjectName_Label.Text = "Project Name";
+			// 
+			// ProjectName_TB
+			// 
+			this.ProjectName_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.ProjectName_TB.Location = new System.Drawing.Point(200, 154);
+			this.ProjectName_TB.Name = "ProjectName_TB";
+			this.ProjectName_TB.Size = new System.Drawing.Size(330, 26);
+			this.ProjectName_TB.TabIndex = 708;
+			this.ProjectName_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProjectName_TB_KeyDown);
+			// 
+			// ProjectNumber_Label
+			// 
+			this.ProjectNumber_Label.AutoSize = true;
+			this.ProjectNumber_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ProjectNumber_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ProjectNumber_Label.Location = new System.Drawing.Point(580, 93);
+			this.ProjectNumber_Label.Name = "ProjectNumber_Label";
+			this.ProjectNumber_Label.Size = new System.Drawing.Size(123, 20);
+			this.ProjectNumber_Label.TabIndex = 709;
+			this.ProjectNumber_Label.Text = "Project Number";
+			// 
+			// ProjectNumber_TB
+			// 
+			this.ProjectNumber_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.ProjectNumber_TB.Location = new System.Drawing.Point(740, 90);
+			this.ProjectNumber_TB.Name = "ProjectNumber_TB";
+			this.ProjectNumber_TB.Size = new System.Drawing.Size(370, 26);
+			this.ProjectNumber_TB.TabIndex = 710;
+			this.ProjectNumber_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProjectNumber_TB_KeyDown);
+			// 
+			// DesignedBy_Label
+			// 
+			this.DesignedBy_Label.AutoSize = true;
+			this.DesignedBy_Label.BackColor = System.Drawing.Color.Transparent;
+			this.DesignedBy_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.DesignedBy_Label.Location = new System.Drawing.Point(580, 125);
+			this.DesignedBy_Label.Name = "DesignedBy_Label";
+			this.DesignedBy_Label.Size = new System.Drawing.Size(98, 20);
+			this.DesignedBy_Label.TabIndex = 711;
+			this.DesignedBy_Label.Text = "Designed By";
+			// 
+			// DesignedBy_TB
+			// 
+			this.DesignedBy_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.DesignedBy_TB.Location = new System.Drawing.Point(740, 122);
+			this.DesignedBy_TB.Name = "DesignedBy_TB";
+			this.DesignedBy_TB.Size = new System.Drawing.Size(370, 26);
+			this.DesignedBy_TB.TabIndex = 712;
+			this.DesignedBy_TB.TextChanged += new System.EventHandler(this.DesignedBy_TB_TextChanged);
+			this.DesignedBy_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DesignedBy_TB_KeyDown);
+			// 
+			// Date_Label
+			// 
+			this.Date_Label.AutoSize = true;
+			this.Date_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Date_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Date_Label.Location = new System.Drawing.Point(580, 157);
+			this.Date_Label.Name = "Date_Label";
+			this.Date_Label.Size = new System.Drawing.Size(38, 20);
+			this.Date_Label.TabIndex = 713;
+			this.Date_Label.Text = "Date";
+			// 
+			// Date_TB
+			// 
+			this.Date_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Date_TB.Location = new System.Drawing.Point(740, 154);
+			this.Date_TB.Name = "Date_TB";
+			this.Date_TB.Size = new System.Drawing.Size(370, 26);
+			this.Date_TB.TabIndex = 714;
+			this.Date_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Date_TB_KeyDown);
+			// 
+			// Step1_Label
+			// 
+			this.Step1_Label.AutoSize = true;
+			this.Step1_Label.BackColor = System.Drawing.Color.MediumBlue;
+			this.Step1_Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Step1_Label.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+			this.Step1_Label.Location = new System.Drawing.Point(32, 197);
+			this.Step1_Label.Name = "Step1_Label";
+			this.Step1_Label.Size = new System.Drawing.Size(283, 24);
+			this.Step1_Label.TabIndex = 715;
+			this.Step1_Label.Text = "Step 1 - Input Process Data";
+			// 
+			// Pg_Label
+			// 
+			this.Pg_Label.AutoSize = true;
+			this.Pg_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Pg_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Pg_Label.Location = new System.Drawing.Point(29, 238);
+			this.Pg_Label.Name = "Pg_Label";
+			this.Pg_Label.Size = new System.Drawing.Size(191, 20);
+			this.Pg_Label.TabIndex = 716;
+			this.Pg_Label.Text = "Operating pressure, Pg";
+			// 
+			// Pg_TB
+			// 
+			this.Pg_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Pg_TB.Location = new System.Drawing.Point(402, 235);
+			this.Pg_TB.Name = "Pg_TB";
+			this.Pg_TB.Size = new System.Drawing.Size(250, 26);
+			this.Pg_TB.TabIndex = 717;
+			this.Pg_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Pg_TB_KeyDown);
+			// 
+			// psig_Label
+			// 
+			this.psig_Label.AutoSize = true;
+			this.psig_Label.BackColor = System.Drawing.Color.Transparent;
+			this.psig_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.psig_Label.Location = new System.Drawing.Point(661, 235);
+			this.psig_Label.Name = "psig_Label";
+			this.psig_Label.Size = new System.Drawing.Size(38, 20);
+			this.psig_Label.TabIndex = 718;
+			this.psig_Label.Text = "psig";
+			// 
+			// Pa_Label
+			// 
+			this.Pa_Label.AutoSize = true;
+			this.Pa_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Pa_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Pa_Label.Location = new System.Drawing.Point(29, 270);
+			this.Pa_Label.Name = "Pa_Label";
+			this.Pa_Label.Size = new System.Drawing.Size(208, 20);
+			this.Pa_Label.TabIndex = 719;
+			this.Pa_Label.Text = "Atmospheric pressure, Pa";
+			// 
+			// Pa_TB
+			// 
+			this.Pa_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Pa_TB.Location = new System.Drawing.Point(402, 267);
+			this.Pa_TB.Name = "Pa_TB";
+			this.Pa_TB.Size = new System.Drawing.Size(250, 26);
+			this.Pa_TB.TabIndex = 720;
+			this.Pa_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Pa_TB_KeyDown);
+			// 
+			// psia_Label
+			// 
+			this.psia_Label.AutoSize = true;
+			this.psia_Label.BackColor = System.Drawing.Color.Transparent;
+			this.psia_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.psia_Label.Location = new System.Drawing.Point(661, 267);
+			this.psia_Label.Name = "psia_Label";
+			this.psia_Label.Size = new System.Drawing.Size(38, 20);
+			this.psia_Label.TabIndex = 721;
+			this.psia_Label.Text = "psia";
+			// 
+			// Tf_Label
+			// 
+			this.Tf_Label.AutoSize = true;
+			this.Tf_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Tf_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Tf_Label.Location = new System.Drawing.Point(29, 302);
+			this.Tf_Label.Name = "Tf_Label";
+			this.Tf_Label.Size = new System.Drawing.Size(216, 20);
+			this.Tf_Label.TabIndex = 722;
+			this.Tf_Label.Text = "Operating temperature, Tf";
+			// 
+			// Tf_TB
+			// 
+			this.Tf_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Tf_TB.Location = new System.Drawing.Point(402, 299);
+			this.Tf_TB.Name = "Tf_TB";
+			this.Tf_TB.Size = new System.Drawing.Size(250, 26);
+			this.Tf_TB.TabIndex = 723;
+			this.Tf_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Tf_TB_KeyDown);
+			// 
+			// degF_Label
+			// 
+			this.degF_Label.AutoSize = true;
+			this.degF_Label.BackColor = System.Drawing.Color.Transparent;
+			this.degF_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.degF_Label.Location = new System.Drawing.Point(661, 299);
+			this.degF_Label.Name = "degF_Label";
+			this.degF_Label.Size = new System.Drawing.Size(46, 20);
+			this.degF_Label.TabIndex = 724;
+			this.degF_Label.Text = "deg F";
+			// 
+			// Qgs_Label
+			// 
+			this.Qgs_Label.AutoSize = true;
+			this.Qgs_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Qgs_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Qgs_Label.Location = new System.Drawing.Point(29, 334);
+			this.Qgs_Label.Name = "Qgs_Label";
+			this.Qgs_Label.Size = new System.Drawing.Size(352, 20);
+			this.Qgs_Label.TabIndex = 725;
+			this.Qgs_Label.Text = "Gas flow rate at standard conditions, Qgs";
+			// 
+			// Qgs_TB
+			// 
+			this.Qgs_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Qgs_TB.Location = new System.Drawing.Point(402, 331);
+			this.Qgs_TB.Name = "Qgs_TB";
+			this.Qgs_TB.Size = new System.Drawing.Size(250, 26);
+			this.Qgs_TB.TabIndex = 726;
+			this.Qgs_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Qgs_TB_KeyDown);
+			// 
+			// mmscfd_Label
+			// 
+			this.mmscfd_Label.AutoSize = true;
+			this.mmscfd_Label.BackColor = System.Drawing.Color.Transparent;
+			this.mmscfd_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.mmscfd_Label.Location = new System.Drawing.Point(661, 331);
+			this.mmscfd_Label.Name = "mmscfd_Label";
+			this.mmscfd_Label.Size = new System.Drawing.Size(55, 20);
+			this.mmscfd_Label.TabIndex = 727;
+			this.mmscfd_Label.Text = "MMSCFD";
+			// 
+			// MW_Label
+			// 
+			this.MW_Label.AutoSize = true;
+			this.MW_Label.BackColor = System.Drawing.Color.Transparent;
+			this.MW_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.MW_Label.Location = new System.Drawing.Point(29, 366);
+			this.MW_Label.Name = "MW_Label";
+			this.MW_Label.Size = new System.Drawing.Size(208, 20);
+			this.MW_Label.TabIndex = 728;
+			this.MW_Label.Text = "Gas molecular weight, MW";
+			// 
+			// MW_TB
+			// 
+			this.MW_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.MW_TB.Location = new System.Drawing.Point(402, 363);
+			this.MW_TB.Name = "MW_TB";
+			this.MW_TB.Size = new System.Drawing.Size(250, 26);
+			this.MW_TB.TabIndex = 729;
+			this.MW_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MW_TB_KeyDown);
+			// 
+			// lbperlbmol_Label
+			// 
+			this.lbperlbmol_Label.AutoSize = true;
+			this.lbperlbmol_Label.BackColor = System.Drawing.Color.Transparent;
+			this.lbperlbmol_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.lbperlbmol_Label.Location = new System.Drawing.Point(661, 363);
+			this.lbperlbmol_Label.Name = "lbperlbmol_Label";
+			this.lbperlbmol_Label.Size = new System.Drawing.Size(72, 20);
+			this.lbperlbmol_Label.TabIndex = 730;
+			this.lbperlbmol_Label.Text = "lb/lbmol";
+			// 
+			// Z_Label
+			// 
+			this.Z_Label.AutoSize = true;
+			this.Z_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Z_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Z_Label.Location = new System.Drawing.Point(29, 398);
+			this.Z_Label.Name = "Z_Label";
+			this.Z_Label.Size = new System.Drawing.Size(250, 20);
+			this.Z_Label.TabIndex = 731;
+			this.Z_Label.Text = "Gas compressibility factor, Z";
+			// 
+			// Z_TB
+			// 
+			this.Z_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Z_TB.Location = new System.Drawing.Point(402, 395);
+			this.Z_TB.Name = "Z_TB";
+			this.Z_TB.Size = new System.Drawing.Size(250, 26);
+			this.Z_TB.TabIndex = 732;
+			this.Z_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Z_TB_KeyDown);
+			// 
+			// mu_g_Label
+			// 
+			this.mu_g_Label.AutoSize = true;
+			this.mu_g_Label.BackColor = System.Drawing.Color.Transparent;
+			this.mu_g_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.mu_g_Label.Location = new System.Drawing.Point(29, 430);
+			this.mu_g_Label.Name = "mu_g_Label";
+			this.mu_g_Label.Size = new System.Drawing.Size(166, 20);
+			this.mu_g_Label.TabIndex = 733;
+			this.mu_g_Label.Text = "Gas viscosity, mu_g";
+			// 
+			// mu_g_TB
+			// 
+			this.mu_g_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.mu_g_TB.Location = new System.Drawing.Point(402, 427);
+			this.mu_g_TB.Name = "mu_g_TB";
+			this.mu_g_TB.Size = new System.Drawing.Size(250, 26);
+			this.mu_g_TB.TabIndex = 734;
+			this.mu_g_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mu_g_TB_KeyDown);
+			// 
+			// cP_Label
+			// 
+			this.cP_Label.AutoSize = true;
+			this.cP_Label.BackColor = System.Drawing.Color.Transparent;
+			this.cP_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.cP_Label.Location = new System.Drawing.Point(661, 427);
+			this.cP_Label.Name = "cP_Label";
+			this.cP_Label.Size = new System.Drawing.Size(21, 20);
+			this.cP_Label.TabIndex = 735;
+			this.cP_Label.Text = "cP";
+			// 
+			// Ql_Label
+			// 
+			this.Ql_Label.AutoSize = true;
+			this.Ql_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Ql_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Ql_Label.Location = new System.Drawing.Point(29, 462);
+			this.Ql_Label.Name = "Ql_Label";
+			this.Ql_Label.Size = new System.Drawing.Size(174, 20);
+			this.Ql_Label.TabIndex = 736;
+			this.Ql_Label.Text = "Liquid flow rate, Ql";
+			// 
+			// Ql_TB
+			// 
+			this.Ql_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.Ql_TB.Location = new System.Drawing.Point(402, 459);
+			this.Ql_TB.Name = "Ql_TB";
+			this.Ql_TB.Size = new System.Drawing.Size(250, 26);
+			this.Ql_TB.TabIndex = 737;
+			this.Ql_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Ql_TB_KeyDown);
+			// 
+			// ft3permin_Label
+			// 
+			this.ft3permin_Label.AutoSize = true;
+			this.ft3permin_Label.BackColor = System.Drawing.Color.Transparent;
+			this.ft3permin_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.ft3permin_Label.Location = new System.Drawing.Point(661, 459);
+			this.ft3permin_Label.Name = "ft3permin_Label";
+			this.ft3permin_Label.Size = new System.Drawing.Size(64, 20);
+			this.ft3permin_Label.TabIndex = 738;
+			this.ft3permin_Label.Text = "ft3/min";
+			// 
+			// rho_l_Label
+			// 
+			this.rho_l_Label.AutoSize = true;
+			this.rho_l_Label.BackColor = System.Drawing.Color.Transparent;
+			this.rho_l_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.rho_l_Label.Location = new System.Drawing.Point(29, 494);
+			this.rho_l_Label.Name = "rho_l_Label";
+			this.rho_l_Label.Size = new System.Drawing.Size(182, 20);
+			this.rho_l_Label.TabIndex = 739;
+			this.rho_l_Label.Text = "Liquid density, rho_l";
+			// 
+			// rho_l_TB
+			// 
+			this.rho_l_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.rho_l_TB.Location = new System.Drawing.Point(402, 491);
+			this.rho_l_TB.Name = "rho_l_TB";
+			this.rho_l_TB.ReadOnly = true;
+			this.rho_l_TB.Size = new System.Drawing.Size(250, 26);
+			this.rho_l_TB.TabIndex = 740;
+			this.rho_l_TB.Text = "45.0";
+			this.rho_l_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rho_l_TB_KeyDown);
+			// 
+			// lbperft3_Label
+			// 
+			this.lbperft3_Label.AutoSize = true;
+			this.lbperft3_Label.BackColor = System.Drawing.Color.Transparent;
+			this.lbperft3_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.lbperft3_Label.Location = new System.Drawing.Point(661, 491);
+			this.lbperft3_Label.Name = "lbperft3_Label";
+			this.lbperft3_Label.Size = new System.Drawing.Size(55, 20);
+			this.lbperft3_Label.TabIndex = 741;
+			this.lbperft3_Label.Text = "lb/ft3";
+			// 
+			// mu_l_Label
+			// 
+			this.mu_l_Label.AutoSize = true;
+			this.mu_l_Label.BackColor = System.Drawing.Color.Transparent;
+			this.mu_l_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.mu_l_Label.Location = new System.Drawing.Point(29, 526);
+			this.mu_l_Label.Name = "mu_l_Label";
+			this.mu_l_Label.Size = new System.Drawing.Size(191, 20);
+			this.mu_l_Label.TabIndex = 742;
+			this.mu_l_Label.Text = "Liquid viscosity, mu_l";
+			// 
+			// mu_l_TB
+			// 
+			this.mu_l_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.mu_l_TB.Location = new System.Drawing.Point(402, 523);
+			this.mu_l_TB.Name = "mu_l_TB";
+			this.mu_l_TB.Size = new System.Drawing.Size(250, 26);
+			this.mu_l_TB.TabIndex = 743;
+			this.mu_l_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mu_l_TB_KeyDown);
+			// 
+			// label1
+			// 
+			this.label1.AutoSize = true;
+			this.label1.BackColor = System.Drawing.Color.Transparent;
+			this.label1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label1.Location = new System.Drawing.Point(661, 523);
+			this.label1.Name = "label1";
+			this.label1.Size = new System.Drawing.Size(21, 20);
+			this.label1.TabIndex = 744;
+			this.label1.Text = "cP";
+			// 
+			// rho_m_Label
+			// 
+			this.rho_m_Label.AutoSize = true;
+			this.rho_m_Label.BackColor = System.Drawing.Color.Transparent;
+			this.rho_m_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.rho_m_Label.Location = new System.Drawing.Point(29, 558);
+			this.rho_m_Label.Name = "rho_m_Label";
+			this.rho_m_Label.Size = new System.Drawing.Size(191, 20);
+			this.rho_m_Label.TabIndex = 745;
+			this.rho_m_Label.Text = "Mixture density, rho_m";
+			// 
+			// rho_m_TB
+			// 
+			this.rho_m_TB.BackColor = System.Drawing.SystemColors.Window;
+			this.rho_m_TB.Location = new System.Drawing.Point(402, 555);
+			this.rho_m_TB.Name = "rho_m_TB";
+			this.rho_m_TB.Size = new System.Drawing.Size(250, 26);
+			this.rho_m_TB.TabIndex = 746;
+			this.rho_m_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rho_m_TB_KeyDown);
+			// 
+			// label61
+			// 
+			this.label61.AutoSize = true;
+			this.label61.BackColor = System.Drawing.Color.Transparent;
+			this.label61.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label61.Location = new System.Drawing.Point(661, 555);
+			this.label61.Name = "label61";
+			this.label61.Size = new System.Drawing.Size(55, 20);
+			this.label61.TabIndex = 747;
+			this.label61.Text = "lb/ft3";
+			// 
+			// Calculate1_btn
+			// 
+			this.Calculate1_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.Calculate1_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Calculate1_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Calculate1_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.Calculate1_btn.Location = new System.Drawing.Point(33, 600);
+			this.Calculate1_btn.Name = "Calculate1_btn";
+			this.Calculate1_btn.Size = new System.Drawing.Size(184, 35);
+			this.Calculate1_btn.TabIndex = 748;
+			this.Calculate1_btn.Text = "Calculate1";
+			this.Calculate1_btn.UseVisualStyleBackColor = false;
+			this.Calculate1_btn.Click += new System.EventHandler(this.Calculate1_btn_Click);
+			// 
+			// rho_g_Label
+			// 
+			this.rho_g_Label.AutoSize = true;
+			this.rho_g_Label.BackColor = System.Drawing.Color.Transparent;
+			this.rho_g_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.rho_g_Label.Location = new System.Drawing.Point(29, 653);
+			this.rho_g_Label.Name = "rho_g_Label";
+			this.rho_g_Label.Size = new System.Drawing.Size(361, 20);
+			this.rho_g_Label.TabIndex = 749;
+			this.rho_g_Label.Text = "Gas density at operating conditions, rho_g";
+			// 
+			// rho_g_TB
+			// 
+			this.rho_g_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.rho_g_TB.Location = new System.Drawing.Point(402, 650);
+			this.rho_g_TB.Name = "rho_g_TB";
+			this.rho_g_TB.ReadOnly = true;
+			this.rho_g_TB.Size = new System.Drawing.Size(250, 26);
+			this.rho_g_TB.TabIndex = 750;
+			// 
+			// label2
+			// 
+			this.label2.AutoSize = true;
+			this.label2.BackColor = System.Drawing.Color.Transparent;
+			this.label2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label2.Location = new System.Drawing.Point(661, 650);
+			this.label2.Name = "label2";
+			this.label2.Size = new System.Drawing.Size(55, 20);
+			this.label2.TabIndex = 751;
+			this.label2.Text = "lb/ft3";
+			// 
+			// mg_Label
+			// 
+			this.mg_Label.AutoSize = true;
+			this.mg_Label.BackColor = System.Drawing.Color.Transparent;
+			this.mg_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.mg_Label.Location = new System.Drawing.Point(29, 685);
+			this.mg_Label.Name = "mg_Label";
+			this.mg_Label.Size = new System.Drawing.Size(191, 20);
+			this.mg_Label.TabIndex = 752;
+			this.mg_Label.Text = "Gas mass flow rate, mg";
+			// 
+			// mg_TB
+			// 
+			this.mg_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.mg_TB.Location = new System.Drawing.Point(402, 682);
+			this.mg_TB.Name = "mg_TB";
+			this.mg_TB.ReadOnly = true;
+			this.mg_TB.Size = new System.Drawing.Size(250, 26);
+			this.mg_TB.TabIndex = 753;
+			// 
+			// lbpers_Label
+			// 
+			this.lbpers_Label.AutoSize = true;
+			this.lbpers_Label.BackColor = System.Drawing.Color.Transparent;
+			this.lbpers_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.lbpers_Label.Location = new System.Drawing.Point(661, 682);
+			this.lbpers_Label.Name = "lbpers_Label";
+			this.lbpers_Label.Size = new System.Drawing.Size(55, 20);
+			this.lbpers_Label.TabIndex = 754;
+			this.lbpers_Label.Text = "lb/min";
+			this.lbpers_Label.Click += new System.EventHandler(this.lbpers_Label_Click);
+			// 
+			// Qg_Label
+			// 
+			this.Qg_Label.AutoSize = true;
+			this.Qg_Label.BackColor = System.Drawing.Color.Transparent;
+			this.Qg_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.Qg_Label.Location = new System.Drawing.Point(29, 717);
+			this.Qg_Label.Name = "Qg_Label";
+			this.Qg_Label.Size = new System.Drawing.Size(352, 20);
+			this.Qg_Label.TabIndex = 755;
+			this.Qg_Label.Text = "Gas flow rate at operating conditions, Qg";
+			// 
+			// Qg_TB
+			// 
+			this.Qg_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
+			this.Qg_TB.Location = new System.Drawing.Point(402, 714);
+			this.Qg_TB.Name = "Qg_TB";
+			this.Qg_TB.ReadOnly = true;
+			this.Qg_TB.Size = new System.Drawing.Size(250, 26);
+			this.Qg_TB.TabIndex = 756;
+			// 
+			// label12
+			// 
+			this.label12.AutoSize = true;
+			this.label12.BackColor = System.Drawing.Color.Transparent;
+			this.label12.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+			this.label12.Location = new System.Drawing.Point(661, 714);
+			this.label12.Name = "label12";
+			this.label12.Size = new System.Drawing.Size(64, 20);
+			this.label12.TabIndex = 757;
+			this.label12.Text = "ft3/min";
+			// 
+			// NextSheet1_btn
+			// 
+			this.NextSheet1_btn.BackColor = System.Drawing.Color.MediumBlue;
+			this.NextSheet1_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.NextSheet1_btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.NextSheet1_btn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			this.NextSheet1_btn.Location = new System.Drawing.Point(896, 760);
+			this.NextSheet1_btn.Name = "NextSheet1_btn";
+			this.NextSheet1_btn.Size = new System.Drawing.Size(178, 35);
+			this.NextSheet1_btn.TabIndex = 758;
+			this.NextSheet1_btn.Text = "Next Sheet";
+			this.NextSheet1_btn.UseVisualStyleBackColor = false;
+			this.NextSheet1_btn.Click += new System.EventHandler(this.NextSheet1_Btn_Click);
 			// 
 			// Input2Tab
 			// 
