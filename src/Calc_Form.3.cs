@@ -189,9 +189,9 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 // The vapour space is the vessel ID in inches minus the top of level 5. h6 is not
                 // part of this subtraction.
                 Hv = Did - ht5r;
-                // The required vapour height is the larger of 0.2 times Di as read from Di_TB and
-                // 24.
-                Hvr = Math.Max((0.2 * Di), 24);
+                // The required vapour height is the larger of 0.2 times the vessel ID and 2 ft,
+                // both in inches.
+                Hvr = Math.Max((0.2 * Did), 24);
                 // hTr rebuilds the total height from the level stack and the vapour space for the
                 // comparison with the vessel ID.
                 hTr = ht5r + Hv;

@@ -175,6 +175,20 @@ namespace TwoPhaseHorizontalSepSizingTrial.Tests
         }
 
         [Fact]
+        public void Calculate5_AsksForAVapourSpaceOfAFifthOfTheDiameterInInches()
+        {
+            using (var h = new FormHarness())
+            {
+                // A 144 in vessel needs 0.2 * 144 = 28.8 in above HHLL; levels up to 118 in leave 26 in.
+                h.Fill("Di_TB", "12", "h1_TB", "30", "h2_TB", "20", "h3_TB", "30", "h4_TB", "20", "h5_TB", "18", "h6_TB", "12");
+                h.Click("Calculate5_btn");
+                Assert.Equal("26", h.Text("Hv_TB"));
+                Assert.Equal("28.8", h.Text("Hvr_TB"));
+                Assert.Equal(" Vapour space not acceptable - Redesign", h.Text("Verify1_TB"));
+            }
+        }
+
+        [Fact]
         public void Calculate6_GivesTheSegmentVolumesBetweenLevels()
         {
             using (var h = new FormHarness())
