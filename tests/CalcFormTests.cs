@@ -326,6 +326,28 @@ namespace TwoPhaseHorizontalSepSizingTrial.Tests
         }
 
         [Fact]
+        public void FigureHelpAndAboutTabs_ShowTheSketchNotesAndTerms()
+        {
+            using (var h = new FormHarness())
+            {
+                Assert.Equal(new System.Drawing.Size(1086, 545), h.Get<PictureBox>("pictureBox1").Image.Size);
+                Assert.Contains("J1_Limit", h.Text("richTextBox2"));
+                Assert.Contains("trial version", h.Text("richTextBox1"));
+                Assert.Contains("Version:", h.Text("Version_RTB"));
+            }
+        }
+
+        [Fact]
+        public void FileExit_ClosesTheProgram()
+        {
+            using (var h = new FormHarness())
+            {
+                h.FileMenu("Exit");
+                Assert.True(h.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void PrintReport_OfAFilledCase_GivesSevenSheets()
         {
             using (var h = new FormHarness())
