@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
