@@ -32,7 +32,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
             Z_TB.Text= string.Empty;
             mu_g_TB.Text= string.Empty;
             Ql_TB.Text= string.Empty;
-            rho_l_TB.Text= string.Empty;
+            rho_l_TB.Text= "45.0";
             mu_l_TB.Text= string.Empty;
             rho_m_TB.Text= string.Empty;
             rho_g_TB.Text= string.Empty;

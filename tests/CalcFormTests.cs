@@ -58,7 +58,7 @@ namespace TwoPhaseHorizontalSepSizingTrial.Tests
         }
 
         [Fact]
-        public void SaveThenOpen_BringsBackTheInputsWithTheTrialLiquidDensity_AndNewClearsThem()
+        public void SaveThenOpen_BringsBackTheInputsWithTheTrialLiquidDensity_AndNewClearsAllButIt()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".txt");
             try
@@ -79,6 +79,13 @@ namespace TwoPhaseHorizontalSepSizingTrial.Tests
                     Assert.Equal("", h.Text("Verify1_TB"));
                     Assert.Equal(System.Drawing.Color.LightGray, h.Get<TextBox>("Verify1_TB").BackColor);
                     Assert.Equal("2\" Sch 40", h.Text("NPS2_CB"));
+                    Assert.Equal("45.0", h.Text("rho_l_TB"));
+                    h.Fill("Pg_TB", "100", "Pa_TB", "14.7", "Tf_TB", "100", "Qgs_TB", "10", "MW_TB", "20", "Z_TB", "0.9",
+                        "mu_g_TB", "0.012", "Ql_TB", "20", "mu_l_TB", "1", "rho_m_TB", "3");
+                    Assert.Empty(h.Answering(() => h.Click("Calculate1_btn")));
+                    Assert.Equal("0.42444", h.Text("rho_g_TB"));
+                    Assert.Equal("366.14868", h.Text("mg_TB"));
+                    Assert.Equal("862.65733", h.Text("Qg_TB"));
 
                     h.Answering(() => h.FileMenu("Open"), FormHarness.FileName(path));
                     Assert.Equal("Acme Gas", h.Text("Client_TB"));
