@@ -179,10 +179,10 @@ namespace TwoPhaseHorizontalSepSizingTrial
 			this.printPreviewDialog2.Name = "printPreviewDialog2";
 			this.printPreviewDialog2.Visible = false;
 			this.printPreviewDialog2.Load += new System.EventHandler(this.printPreviewDialog2_Load);
-			this.saveFileDialog1.Filter = "fileType|\".mwpf";
+			this.saveFileDialog1.Filter = "fileType|*.mwpf";
 			this.saveFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialog1_FileOk);
 			this.openFileDialog1.FileName = "openFileDialog1";
-			this.openFileDialog1.Filter = "fileType|\".mwpf";
+			this.openFileDialog1.Filter = "fileType|*.mwpf";
 			this.printDialog2.UseEXDialog = true;
 			this.Print_Button.BackColor = System.Drawing.Color.MediumBlue;
 			this.Print_Button.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold);
