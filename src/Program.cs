@@ -1404,9 +1404,9 @@ namespace TwoPhaseHorizontalSepSizingTrial
             // A ratio above 1 means the image is wider than the printable width between the
             // margins. For example, 1666.7 / 650 ≈ 2.56 on a letter page with one-inch margins.
             float ratio1 = lnWidth / ( e.MarginBounds.Width );
-            // A ratio above 1 means the image is taller than the printable height. For example,
-            // 1250 / 900 ≈ 1.39 with the same margins.
-            float ratio2 = lnHeight / ( e.MarginBounds.Height);
+            // A ratio above 1 means the image is taller than the room from y = 400, where it is
+            // drawn, down to the bottom margin. For example, 1250 / 600 ≈ 2.08 on that page.
+            float ratio2 = lnHeight / ( e.MarginBounds.Bottom - 400);
 
                     // Only shrinks the image, never enlarges it. If both ratios are 1 or less, it
                     // prints at its natural physical size. The `|` evaluates both comparisons,
@@ -1428,7 +1428,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                         else
                         {
                             // Height is the tighter limit here, so dividing by ratio2 makes the
-                            // height equal MarginBounds.Height.
+                            // picture end at the bottom margin.
                             lnWidth = lnWidth / ratio2;
                             // Width is scaled by the same ratio2 so the drawing is not distorted.
                             lnHeight = lnHeight / ratio2;
