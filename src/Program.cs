@@ -92,6 +92,9 @@ namespace TwoPhaseHorizontalSepSizingTrial
                             FontStyle.Bold | FontStyle.Underline,
                                           GraphicsUnit.Pixel);
 
+            // Font n is the 12 pt bold page-number font for the "Sheet x of 7" line.
+            Font n = new Font("Times new roman", 12, FontStyle.Bold);
+
             // display 1st page 
             if (page == 1)
             {
@@ -107,9 +110,8 @@ namespace TwoPhaseHorizontalSepSizingTrial
                                           new Point(440, 60));
 
                 // The sheet number is hard-coded, so adding or removing a page means updating the
-                // "of 7" text on every sheet. This Font is created inline on each page rather than
-                // reused like f to l.
-                e.Graphics.DrawString("Sheet 1 of 7", new Font("Times new roman", 12, FontStyle.Bold),
+                // "of 7" text on every sheet.
+                e.Graphics.DrawString("Sheet 1 of 7", n,
                               Brushes.Black, 680, 90); // Page number
 
                 // The text of the Version_RTB box is printed under the title on every sheet. Only
@@ -387,7 +389,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, k, Brushes.Black,
                                           new Point(440, 60));
 
-                e.Graphics.DrawString("Sheet 2 of 7", new Font("Times new roman", 12, FontStyle.Bold),
+                e.Graphics.DrawString("Sheet 2 of 7", n,
                               Brushes.Black, 680, 90); // Page number
 
                 e.Graphics.DrawString(Version_RTB.Text, h, Brushes.Black,
@@ -577,7 +579,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, k, Brushes.Black,
                                           new Point(440, 60));
 
-                e.Graphics.DrawString("Sheet 3 of 7", new Font("Times new roman", 12, FontStyle.Bold),
+                e.Graphics.DrawString("Sheet 3 of 7", n,
                               Brushes.Black, 680, 90); // Page number
 
                 e.Graphics.DrawString(Version_RTB.Text, h, Brushes.Black,
@@ -801,7 +803,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, k, Brushes.Black,
                                           new Point(440, 60));
 
-                e.Graphics.DrawString("Sheet 4 of 7", new Font("Times new roman", 12, FontStyle.Bold),
+                e.Graphics.DrawString("Sheet 4 of 7", n,
                               Brushes.Black, 680, 90); // Page number
 
                 e.Graphics.DrawString(Version_RTB.Text, h, Brushes.Black,
@@ -1035,7 +1037,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, k, Brushes.Black,
                                           new Point(440, 60));
 
-                e.Graphics.DrawString("Sheet 5 of 7", new Font("Times new roman", 12, FontStyle.Bold),
+                e.Graphics.DrawString("Sheet 5 of 7", n,
                               Brushes.Black, 680, 90); // Page number
 
                 e.Graphics.DrawString(Version_RTB.Text, h, Brushes.Black,
@@ -1229,7 +1231,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, k, Brushes.Black,
                                           new Point(440, 60));
 
-                e.Graphics.DrawString("Sheet 6 of 7", new Font("Times new roman", 12, FontStyle.Bold),
+                e.Graphics.DrawString("Sheet 6 of 7", n,
                               Brushes.Black, 680, 90); // Page number
 
                 e.Graphics.DrawString(Version_RTB.Text, h, Brushes.Black,
@@ -1386,7 +1388,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, k, Brushes.Black,
                                           new Point(440, 60));
 
-                e.Graphics.DrawString("Sheet 7 of 7", new Font("Times new roman", 12, FontStyle.Bold),
+                e.Graphics.DrawString("Sheet 7 of 7", n,
                               Brushes.Black, 680, 90); // Page number
 
                 // This is the last text on sheet 7. Everything after it concerns the vessel
@@ -1446,6 +1448,17 @@ namespace TwoPhaseHorizontalSepSizingTrial
             }
             // increment the page count 
             page++;
+
+            // The pen and fonts hold GDI+ handles, so they are released once the sheet is drawn.
+            blackPen.Dispose();
+            f.Dispose();
+            g.Dispose();
+            i.Dispose();
+            h.Dispose();
+            j.Dispose();
+            k.Dispose();
+            l.Dispose();
+            n.Dispose();
 
         }
         #endregion
