@@ -1,13 +1,8 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
-using System.Net.Mail;
 using System.Xml.Linq;
 using System.Linq;
-using System.Drawing.Drawing2D;
 
 namespace TwoPhaseHorizontalSepSizingTrial
 {

@@ -1,6 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace TwoPhaseHorizontalSepSizingTrial
 {
     public partial class Calc_Form : System.Windows.Forms.Form

@@ -1,10 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
 using System.IO;
-using System.Drawing.Printing;
 
 namespace TwoPhaseHorizontalSepSizingTrial
 {

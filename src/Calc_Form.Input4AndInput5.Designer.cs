@@ -1,9 +1,3 @@
-using System;
-//Calc_Form.cs
-using System.ComponentModel.Design.Serialization;
-using System.Diagnostics.Eventing.Reader;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 //TwoPhaseHorizontalSepSizingTrial Rev 1
 namespace TwoPhaseHorizontalSepSizingTrial

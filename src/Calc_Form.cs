@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Data;
 using System.Linq;
-using System.Resources;
-using System.Reflection;
 using System.IO;
 
 namespace TwoPhaseHorizontalSepSizingTrial

@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Net.Sockets;
-using System.Net.Mail;
-using System.IO.Ports;
 
 namespace TwoPhaseHorizontalSepSizingTrial
 {
