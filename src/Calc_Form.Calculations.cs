@@ -27,14 +27,14 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 // Vc is the gas constant in psia·ft3/(lbmol·°R). Pfac and TRfac are the standard
                 // conditions of 14.7 psia and 60 °F, which is 519.67 °R.
                 double Vc = 10.73, Pfac = 14.7, TRfac = (60 + 459.67);
-                double gaugepressure, Patm, opersure, tempfaren, temprank;
-                double Thousand = 1000, days;
-                double MWmix, Comp_Z, flgasrate, rhoG, Qgs; 
+                double gaugepressure, Patm, operpressure, tempfaren, temprank;
+                double Thousand = 1000, stdgasrate;
+                double MWmix, Comp_Z, rhoG, Qgs; 
                 double Qg, mg;
                 gaugepressure = Convert.ToDouble(Pg_TB.Text);
                 Patm = Convert.ToDouble(Pa_TB.Text);
                 // Absolute pressure is gauge plus atmospheric, and it must be in psia to match Vc.
-                opersure = gaugepressure + Patm;
+                operpressure = gaugepressure + Patm;
                 tempfaren = Convert.ToDouble(Tf_TB.Text);
                 temprank = tempfaren + 459.67;
                 Qgs = Convert.ToDouble(Qgs_TB.Text);
@@ -46,20 +46,20 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 double mu_l = Convert.ToDouble(mu_l_TB.Text);
                 // Real-gas density is rho = P·MW / (Z·R·T). For example, P=114.7, MW=20, Z=0.9 and
                 // T=560 give 2294 / 5408.3 ≈ 0.424.
-                rhoG = (opersure * MWmix) / (Comp_Z * Vc * temprank);
+                rhoG = (operpressure * MWmix) / (Comp_Z * Vc * temprank);
                 // Qgs is multiplied by one million and then divided by 1440 minutes per day. For
                 // example, Qgs=10 gives 6944.4 per minute.
-                days = Qgs * Thousand * Thousand / 1440;
+                stdgasrate = Qgs * Thousand * Thousand / 1440;
                 // This is the mass rate per minute at standard conditions, where Z is taken as 1.
                 // For example, 6944.4 × 14.7 × 20 / (10.73 × 519.67) ≈ 366.1.
-                flgasrate = (Pfac * days * MWmix) / (1 * Vc * TRfac);
+                mg = (Pfac * stdgasrate * MWmix) / (1 * Vc * TRfac);
                 // Mass rate divided by density at operating conditions gives the actual gas volume
                 // rate per minute.
-                Qg = flgasrate / rhoG;
+                Qg = mg / rhoG;
                 // Later handlers read these boxes back as text, so they work with the rounded
                 // values rather than the full-precision results.
                 rho_g_TB.Text = Convert.ToString(Math.Round(rhoG, 5));
-                mg_TB.Text = Convert.ToString(Math.Round(flgasrate, 5));
+                mg_TB.Text = Convert.ToString(Math.Round(mg, 5));
                 
                 Qg_TB.Text = Convert.ToString(Math.Round(Qg, 5));
             }
@@ -104,28 +104,27 @@ namespace TwoPhaseHorizontalSepSizingTrial
             {
                 double L_over_D;
                 L_over_D = Convert.ToDouble(L_over_D_TB.Text);
-                double Qg, x, y;
-                Qg = Convert.ToDouble(Ql_TB.Text);
+                double Ql;
+                Ql = Convert.ToDouble(Ql_TB.Text);
                 double ts;
                 ts = Convert.ToDouble(ts_TB.Text);
-                double VL;
-                VL = Convert.ToDouble(Vr_TB.Text);
-                double Di, DiA, Lcalc, PIval, exponent = 1.0 / 3.0;
+                double Vr;
+                Vr = Convert.ToDouble(Vr_TB.Text);
+                double Di, Di_calc_in, Lcalc, PIval, exponent = 1.0 / 3.0;
                 PIval = Math.PI;
                 double quantity;
                 // quantity is the required volume, the liquid rate from Ql_TB times ts, divided by
                 // the Vr_TB entry.
-                quantity = Qg * ts / VL;
+                quantity = Ql * ts / Vr;
                 // The volume is V = π/4·D²·L with L = (L/D)·D, so D³ = 4V / (π·L/D). For example,
                 // quantity=100 and L/D=3 give 42.44, whose cube root is ≈ 3.49.
                 Di = Math.Pow((4 * quantity / (PIval * L_over_D)), exponent);
                 // Feet are converted to inches by multiplying by 12.
-                DiA = Di * 12;
-                Di_calc_in_TB.Text = Convert.ToString(Math.Round(DiA, 3));
+                Di_calc_in = Di * 12;
+                Di_calc_in_TB.Text = Convert.ToString(Math.Round(Di_calc_in, 3));
+                Lcalc = L_over_D * Di;
                 Di_calc_TB.Text = Convert.ToString(Math.Round(Di, 3));
-                y = L_over_D * Di;
-                Di_calc_TB.Text = Convert.ToString(Math.Round(Di, 3));
-                Lcalc_TB.Text = Convert.ToString(Math.Round(y, 3));
+                Lcalc_TB.Text = Convert.ToString(Math.Round(Lcalc, 3));
             }
             catch (FormatException)
             {
@@ -235,10 +234,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
         {
             try
             {
-                double xa1, xa2, xa3, xa4, xa5;
-                double ang1r, ang2r, ang3r, ang4r, ang5r;
-                
-                double vol1r, vol2r, vol3r, vol4r, vol5r,vr1r, vr2r, vr3r, vr4r, vr5r;
+                double vol1r, vol2r, vol3r, vol4r, vol5r;
                 double y1, y2, y3, y4, y5, th1, th2, th3, th4, th5, x1, x2, x3, x4, x5, A1, A2, A3, A4, A5;
                 double PIval = Math.PI;
                 // Di and L are in feet here, and the heights below are converted to feet to match.
@@ -247,7 +243,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 double Ax = PIval / 4 * Math.Pow((Di), 2);
                 double Ql = Convert.ToDouble(Ql_TB.Text);
                 double t1, t2, t3, t4, t5, h3, h4;
-                double ht3, ht5, tr1, tr2, tr3, tr4, tr5, vt3, vt5;
+                double ht3;
                
                 t1 = Convert.ToDouble(t1_TB.Text);
                 t2 = Convert.ToDouble(t2_TB.Text);
@@ -400,23 +396,22 @@ namespace TwoPhaseHorizontalSepSizingTrial
         {
             try
             {
-                double rho_g, rho_l, rog, rhoL, Kfc, kb, K;
+                double rho_g, rho_l, Kadj, kb, Vmax;
                 double Hv;
                 double Qg, L, Lset;
                 double Di;
                 double PIval;
                 double denGasLiquid;
-                double tdp;
                 Hv = Convert.ToDouble(Hv_TB.Text);
                 Di = Convert.ToDouble(Di_TB.Text);
                 double area_gs;
-                double h5, AXdp, Ldp;
+                double h5, AXdp, Vact;
                 L = Convert.ToDouble(L_TB.Text);
                 double Ld;
                 Lset = Convert.ToDouble(Lset_TB.Text);  
                 rho_g = Convert.ToDouble(rho_g_TB.Text);
                 rho_l = Convert.ToDouble(rho_l_TB.Text);
-                PIval = 3.141592653589793;
+                PIval = Math.PI;
                 AXdp = (PIval / 4) * Math.Pow(Di, 2);
                 denGasLiquid = (rho_l - rho_g) / rho_g;
                 Qg = Convert.ToDouble(Qg_TB.Text);
@@ -425,33 +420,32 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 Convert.ToDouble(Pg_TB.Text);
                 kb = Convert.ToDouble(Kb_TB.Text);
                 h5 = Convert.ToDouble(ht5_TB.Text) / 12;
-                Kfc = kb;
-                if (L < 10) { Kfc = kb; }
+                Kadj = kb;
+                if (L < 10) { Kadj = kb; }
                 // Below L = 10 the entered Kb is used unchanged. From 10 upward it is scaled by
                 // (⅔·L/10)^0.56. For example, L=30 gives 2^0.56 ≈ 1.474.
-                if (L >= 10) { Kfc = kb * (Math.Pow(((2.0 / 3.0) * L / 10), 0.56)); }
+                if (L >= 10) { Kadj = kb * (Math.Pow(((2.0 / 3.0) * L / 10), 0.56)); }
                 // The allowable gas velocity follows the Souders–Brown form, K·√((ρl − ρg)/ρg).
-                K =Kfc* Math.Pow(denGasLiquid, 0.5);  
-                double h2, c3,c2,x2, x3, x4;
-                h2 = h5;
+                Vmax =Kadj* Math.Pow(denGasLiquid, 0.5);  
+                double th5, x5, AxT, A5;
                 //sector area calculation
-                c3 = 2 * (Math.Acos(1 - 2 * h2 / Di));
-                double XaT = 180 / PIval * (c3 / 360) * AXdp;
-                c2 = ((Di / 2) - h2) * (Math.Tan(c3 / 2));
-                x2 = 1 * ((Di / 2) - h2) * c2;
-                x3 = (XaT - x2) * L;
+                th5 = 2 * (Math.Acos(1 - 2 * h5 / Di));
+                double Axr5 = 180 / PIval * (th5 / 360) * AXdp;
+                x5 = ((Di / 2) - h5) * (Math.Tan(th5 / 2));
+                AxT = 1 * ((Di / 2) - h5) * x5;
+                A5 = (Axr5 - AxT) * L;
                 // The gas flow area is the full cross-section minus the liquid segment.
                 // Multiplying by L and then dividing by L cancels out, so the result does not
                 // depend on length.
-                x4 = (AXdp * L - x3) / L;
+                area_gs = (AXdp * L - A5) / L;
                 // Dividing Qg by 60 turns a per-minute rate into a per-second rate, and dividing
                 // by the gas area gives the actual gas velocity.
-                Ldp = Qg / 60.0/ x4;
+                Vact = Qg / 60.0/ area_gs;
                 
-                Kadj_TB.Text = Convert.ToString(Math.Round(Kfc, 3));
-                Vmax_TB.Text = Convert.ToString(Math.Round(K, 3));
-                Vact_TB.Text = Convert.ToString(Math.Round(Ldp, 3));
-                if (Ldp <= K)
+                Kadj_TB.Text = Convert.ToString(Math.Round(Kadj, 3));
+                Vmax_TB.Text = Convert.ToString(Math.Round(Vmax, 3));
+                Vact_TB.Text = Convert.ToString(Math.Round(Vact, 3));
+                if (Vact <= Vmax)
                 {
                     Verify8_TB.Text = " Vapour velocity within limits";
                     Verify8_TB.BackColor = Color.LightGreen;
@@ -461,17 +455,15 @@ namespace TwoPhaseHorizontalSepSizingTrial
                     Verify8_TB.Text = " Vapour velocity not within limits - Redesign";
                     Verify8_TB.BackColor = Color.Red;
                 }
-                double td, alpha1, alpha2, alpha3, R;
-                // alpha3 is the time for a droplet to fall the vapour height in feet at speed K.
-                alpha3 = Hv / 12 / K;
-                // td is the horizontal distance the gas travels in that time. It must not exceed
+                double td;
+                // td is the time for a droplet to fall the vapour height in feet at speed Vmax.
+                td = Hv / 12 / Vmax;
+                // Ld is the horizontal distance the gas travels in that time. It must not exceed
                 // Lset for the droplet to settle out before leaving.
-                td=Ldp *alpha3;  
-                // The time goes to td_TB and the distance goes to Ld_TB, which is the opposite of
-                // what the names suggest.
-                td_TB.Text = Convert.ToString(Math.Round(alpha3, 3));
-                Ld_TB.Text = Convert.ToString(Math.Round(td, 3));
-                if(td <= Lset)
+                Ld=Vact *td;  
+                td_TB.Text = Convert.ToString(Math.Round(td, 3));
+                Ld_TB.Text = Convert.ToString(Math.Round(Ld, 3));
+                if(Ld <= Lset)
                 {
                     Verify9_TB.Text = " Vapour-liquid disengagment within limits";
                     Verify9_TB.BackColor = Color.LightGreen;
@@ -500,10 +492,9 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 double Vt;
                 double Vset;
                 double Hset;
-                double rho_g, rho_l, rog, rhoL;
+                double rho_g, rho_l;
                 double Hv, L;
                 double mu_l;
-                double var1, var2;
                 double Lset;
                 Hv = Convert.ToDouble(Hv_TB.Text);
                 L = Convert.ToDouble(L_TB.Text);
@@ -513,22 +504,20 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 // Vh is read from Vact_TB, so Calculate7 must run first.
                 Vh = Convert.ToDouble(Vact_TB.Text);
                 Lset = Convert.ToDouble(Lset_TB.Text);
-                var1 = Vh;
-                var2 = Hv / 12;
-                var1 = Vh;
+                Hset = Hv / 12;
                 // The settling velocity takes a Stokes-law form, proportional to the density
                 // difference over the liquid viscosity and scaled by 0.001145.
                 Vt = 0.001145 * (rho_l - rho_g) / mu_l;
                 // The allowed horizontal velocity scales the settling velocity by Lset over the
                 // vapour height in feet.
-                Vset = (Lset / var2) * Vt;
+                Vset = (Lset / Hset) * Vt;
                 
-                Vh_TB.Text = Convert.ToString(Math.Round(var1, 3));
-                Hset_TB.Text = Convert.ToString(Math.Round(var2, 3));
+                Vh_TB.Text = Convert.ToString(Math.Round(Vh, 3));
+                Hset_TB.Text = Convert.ToString(Math.Round(Hset, 3));
                 Lset_TB1.Text = Lset_TB.Text;
                 Vt_TB.Text = Convert.ToString(Math.Round(Vt, 3));
                 Vset_TB.Text = Convert.ToString(Math.Round(Vset, 3));
-                if(var1 <= Vset)
+                if(Vh <= Vset)
                 {
                     Verify10_TB.Text = " Terminal liquid droplet velocity acceptable ";
                     Verify10_TB.BackColor = Color.LightGreen;
@@ -553,7 +542,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
         {
             try
             {
-                double rho_g, rho_l, rog, rhoL, Kv, Kvg, Pg;
+                double rho_g, rho_l, Kv, Kvg, Pg;
                 rho_g = Convert.ToDouble(rho_g_TB.Text);
                 rho_l = Convert.ToDouble(rho_l_TB.Text);
                 Kvg = Convert.ToDouble(Ksv_TB.Text);
@@ -574,16 +563,16 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 else if (Pg >= 1150) { Kvg1 = 0.75; }
                  
                 Kv = Kvg * Kvg1;
-                double rhogL, AAX, B, Dimsq, Dim;
-                rhogL = Kv * Math.Pow(denGasLiquid, 0.5);
+                double Vmax, Acalc_m, DimSQ_m;
+                Vmax = Kv * Math.Pow(denGasLiquid, 0.5);
                 // The required area is the gas rate per second divided by the allowable velocity.
-                AAX = (Qg / 60) / rhogL;
+                Acalc_m = (Qg / 60) / Vmax;
                 // The square root gives the side length of a square with that area.
-                Dimsq = Math.Pow(AAX, 0.5);
+                DimSQ_m = Math.Pow(Acalc_m, 0.5);
 
                 Kv_TB.Text = Convert.ToString(Math.Round(Kv, 3));
-                Acalc_m_TB.Text = Convert.ToString(Math.Round(AAX, 3));
-                DimSQ_m_TB.Text = Convert.ToString(Math.Round(Dimsq, 3));
+                Acalc_m_TB.Text = Convert.ToString(Math.Round(Acalc_m, 3));
+                DimSQ_m_TB.Text = Convert.ToString(Math.Round(DimSQ_m, 3));
                 h6_TB1.Text = h6_TB.Text;
             }
             catch (FormatException)
@@ -601,16 +590,16 @@ namespace TwoPhaseHorizontalSepSizingTrial
         {
             try
             {
-                double rho_g, rho_l, rog, rhoL, mlg, J1Limit;
+                double rho_l, J1Limit;
                 double PIval = Math.PI;
-                double tn1, NDo1, ID1, ID1_in, AA1, ml, mixgas, vl, Vin;
+                double tn1, NDo1, ID1, ID1_in, AA1, Ql, mg, ml, Vin;
                 NDo1 = Convert.ToDouble(NDo1_TB.Text);
                 tn1 = Convert.ToDouble(Tn1_TB.Text);
-                mixgas = Convert.ToDouble(mg_TB.Text);
-                ml = Convert.ToDouble(Ql_TB.Text);
+                mg = Convert.ToDouble(mg_TB.Text);
+                Ql = Convert.ToDouble(Ql_TB.Text);
                 rho_l = Convert.ToDouble(rho_l_TB.Text);
-                double rhog;
-                rhog = Convert.ToDouble(rho_m_TB.Text);
+                double rho_m;
+                rho_m = Convert.ToDouble(rho_m_TB.Text);
                 J1Limit = Convert.ToDouble(J1_Limit_TB.Text);
                 // The nozzle ID is the OD minus two wall thicknesses, in inches, and it is then
                 // converted to feet.
@@ -619,13 +608,13 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 AA1 = (PIval / 4) * (Math.Pow((ID1), 2));
                 // The liquid mass rate is the Ql box times liquid density, which is added to the
                 // gas mass rate from Calculate1.
-                vl = ml * rho_l;
+                ml = Ql * rho_l;
                 // The mixed mass rate per second divided by the mixture density and the nozzle
                 // area gives the inlet velocity.
-                Vin = ((mixgas + vl) / 60) / (rhog * AA1);
+                Vin = ((mg + ml) / 60) / (rho_m * AA1);
                 double J1;
                 // Momentum is ρ·v², and it is compared with the limit entered by the user.
-                J1 = rhog * (Math.Pow(Vin, 2));
+                J1 = rho_m * (Math.Pow(Vin, 2));
                 Vin_TB.Text = Convert.ToString(Math.Round(Vin, 3));
                 J1_TB.Text = Convert.ToString(Math.Round(J1, 3));
                 if (J1 <= J1Limit)
@@ -655,23 +644,23 @@ namespace TwoPhaseHorizontalSepSizingTrial
             try
             {
                 double PIval = Math.PI;
-                double rho_g, rho_l, rog, rhoL, mlg, J1Limit;
-                double NDo2, Tn2, ID2, ID2_in, AA2, ml, mixgas, Vout;
+                double rho_g, J2Limit;
+                double NDo2, Tn2, ID2, ID2_in, AA2, mg, Vout;
                 NDo2 = Convert.ToDouble(NDo2_TB.Text);
                 Tn2 = Convert.ToDouble(Tn2_TB.Text);
-                mixgas = Convert.ToDouble(mg_TB.Text);
+                mg = Convert.ToDouble(mg_TB.Text);
                 rho_g = Convert.ToDouble(rho_g_TB.Text);
-                J1Limit = Convert.ToDouble(J2_Limit_TB.Text);
+                J2Limit = Convert.ToDouble(J2_Limit_TB.Text);
                 ID2_in = NDo2 - (2 * Tn2);
                 ID2 = ID2_in / 12;
                 AA2 = (PIval / 4) * (Math.Pow((ID2), 2));
                 // Only the gas mass rate and gas density enter into the outlet velocity.
-                Vout = (mixgas / 60) / (rho_g * AA2);
-                double J1;
-                J1 = rho_g * (Math.Pow(Vout, 2));
+                Vout = (mg / 60) / (rho_g * AA2);
+                double J2;
+                J2 = rho_g * (Math.Pow(Vout, 2));
                 Vout_TB.Text = Convert.ToString(Math.Round(Vout, 3));
-                J2_TB.Text = Convert.ToString(Math.Round(J1, 3));
-                if (J1 <= J1Limit)
+                J2_TB.Text = Convert.ToString(Math.Round(J2, 3));
+                if (J2 <= J2Limit)
                 {
                     Verify12_TB.Text = " Outlet velocity satisfies allowable limits - condition satisfactory";
                     Verify12_TB.BackColor = Color.LightGreen;
@@ -695,15 +684,15 @@ namespace TwoPhaseHorizontalSepSizingTrial
         {
             try
             {
-                double Di, Qg, L;
+                double Di, Ql, L;
                 Di = Convert.ToDouble(Di_TB.Text);
                 L = Convert.ToDouble(L_TB.Text);
-                Qg = Convert.ToDouble(Ql_TB.Text);
-                double quantity = Convert.ToDouble(V5_TB.Text);
+                Ql = Convert.ToDouble(Ql_TB.Text);
+                double V5 = Convert.ToDouble(V5_TB.Text);
                 double tr;
                 // The retention time is the level-3 volume from Calculate6 divided by the liquid
                 // rate. A zero rate gives Infinity.
-                tr = quantity / Qg;
+                tr = V5 / Ql;
                 Di_TB1.Text = Di_TB.Text;
                 Di_in_TB2.Text = Di_in_TB1.Text;
                 L_TB1.Text = L_TB.Text;
@@ -715,7 +704,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 ht6_TB1.Text = ht6_TB.Text;
                 Hv_TB1.Text = Hv_TB.Text;
                 ht3_TB3.Text = ht3_TB.Text;
-                V5_TB1.Text = Convert.ToString(Math.Round(quantity, 3));
+                V5_TB1.Text = Convert.ToString(Math.Round(V5, 3));
               
                 tr_TB.Text = Convert.ToString(Math.Round(tr, 3));
             }
@@ -738,9 +727,8 @@ namespace TwoPhaseHorizontalSepSizingTrial
         
         private void NPS1_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            XDocument xmlTwoP = new XDocument();
             // The embedded pipe table is reparsed on every selection change.
-            xmlTwoP = XDocument.Parse(GetResourceTextFile1("PipeSizeData.xml"));
+            XDocument xmlTwoP = XDocument.Parse(GetResourceTextFile1("PipeSizeData.xml"));
            
 
             // Both boxes are cleared first, so a size missing from the table leaves them empty
@@ -756,9 +744,9 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 // Every Pipe element must have a PipeSizeAndSchedule child, otherwise .Value
                 // throws a NullReferenceException here. When no element matches, FirstOrDefault
                 // returns null and the box stays empty.
-                string NDo1 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS1).Select(xNode => (string)xNode.Element("PipeOD").Value).FirstOrDefault();
+                string NDo1 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS1).Select(xNode => xNode.Element("PipeOD").Value).FirstOrDefault();
 
-                string NTn1 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS1).Select(xNode => (string)xNode.Element("PipeThickness").Value).FirstOrDefault();
+                string NTn1 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS1).Select(xNode => xNode.Element("PipeThickness").Value).FirstOrDefault();
 
                 if (NDo1 != null) NDo1_TB.Text += NDo1;
                 if (NTn1 != null)
@@ -772,10 +760,9 @@ namespace TwoPhaseHorizontalSepSizingTrial
         }
         private void NPS2_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            XDocument xmlTwoP = new XDocument();
             // This uses the same table and lookup rules as the inlet nozzle handler, but with the
             // outlet boxes.
-            xmlTwoP = XDocument.Parse(GetResourceTextFile2("PipeSizeData.xml"));
+            XDocument xmlTwoP = XDocument.Parse(GetResourceTextFile2("PipeSizeData.xml"));
            
 
             NDo2_TB.Text = "";
@@ -786,15 +773,15 @@ namespace TwoPhaseHorizontalSepSizingTrial
             if (NPS2 != null)
             {
 
-                string NDo2 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS2).Select(xNode => (string)xNode.Element("PipeOD").Value).FirstOrDefault();
+                string NDo2 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS2).Select(xNode => xNode.Element("PipeOD").Value).FirstOrDefault();
 
-                string NTn2 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS2).Select(xNode => (string)xNode.Element("PipeThickness").Value).FirstOrDefault();
+                string NTn2 = xmlTwoP.Root.Descendants("Pipe").Where(xNode => xNode.Element("PipeSizeAndSchedule").Value == NPS2).Select(xNode => xNode.Element("PipeThickness").Value).FirstOrDefault();
 
                 if (NDo2 != null) NDo2_TB.Text += NDo2;
                 if (NTn2 != null)
                 {
                     Tn2_TB.Text += NTn2;
-                    double tn1 = Convert.ToDouble(Tn2_TB.Text);
+                    double tn2 = Convert.ToDouble(Tn2_TB.Text);
                 }
             }
         }
