@@ -494,8 +494,8 @@ namespace TwoPhaseHorizontalSepSizingTrial
 		{
 			// Both combos must be filled before their SelectedIndex is set below, so these calls
 			// have to run first.
-			CC1();
-			CC2();//INSERT NOMPS DB to ComboBox
+			FillNPS1_CB();
+			FillNPS2_CB();//INSERT NOMPS DB to ComboBox
 			// Setting index 0 needs at least one item in the combo, so an XML file with no
 			// PipeSizeAndSchedule elements makes this line throw. It also raises
 			// SelectedIndexChanged before the user does anything.
@@ -507,13 +507,10 @@ namespace TwoPhaseHorizontalSepSizingTrial
 
 
 		// Load pipe size data =================================================
-		public void CC1()
+		public void FillNPS1_CB()
 		{
-			// This empty document is replaced right away by the parsed resource, so
-			// XDocument.Parse is what sets the real content. A malformed resource throws here on
-			// load.
-			XDocument xmlDoc = new XDocument();
-			xmlDoc = XDocument.Parse(GetResourceTextFile1("PipeSizeData.xml"));
+			// A malformed resource throws here on load.
+			XDocument xmlDoc = XDocument.Parse(GetResourceTextFile1("PipeSizeData.xml"));
 			DataSet storageData = new DataSet();
 
 			// The DataSet is filled from the same XML, but only this method can see it. The combo
@@ -532,12 +529,11 @@ namespace TwoPhaseHorizontalSepSizingTrial
 
 		/// <summary>
 		/// Loads the pipe-size choices for the outlet nozzle combo (NPS2_CB) by parsing the
-		/// embedded PipeSizeData.xml again, separately from CC1.
+		/// embedded PipeSizeData.xml again, separately from FillNPS1_CB.
 		/// </summary>
-		public void CC2()
+		public void FillNPS2_CB()
 		{
-			XDocument xmlDoc = new XDocument();
-			xmlDoc = XDocument.Parse(GetResourceTextFile2("PipeSizeData.xml"));
+			XDocument xmlDoc = XDocument.Parse(GetResourceTextFile2("PipeSizeData.xml"));
 			DataSet storageData = new DataSet();
 
 			storageData.ReadXml(xmlDoc.CreateReader());
