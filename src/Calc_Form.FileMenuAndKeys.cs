@@ -264,66 +264,66 @@ namespace TwoPhaseHorizontalSepSizingTrial
             {
                 // Opened read-only, so a file marked read-only can still be loaded.
                 FileStream ReadingFileNow = new FileStream(OFD1.FileName, FileMode.Open, FileAccess.Read);
-                StreamReader DoneWriter = new StreamReader(ReadingFileNow);
+                StreamReader DoneReader = new StreamReader(ReadingFileNow);
 
                 // ReadLine returns null once the file runs out. A shorter file therefore leaves
                 // the remaining variables null, and a TextBox shows a null Text as empty.
-                string Client = DoneWriter.ReadLine();
-                string Description = DoneWriter.ReadLine();
-                string ProjectName = DoneWriter.ReadLine();
-                string ProjectNumber = DoneWriter.ReadLine();
-                string DesignedBy = DoneWriter.ReadLine();
-                string Date = DoneWriter.ReadLine();
+                string Client = DoneReader.ReadLine();
+                string Description = DoneReader.ReadLine();
+                string ProjectName = DoneReader.ReadLine();
+                string ProjectNumber = DoneReader.ReadLine();
+                string DesignedBy = DoneReader.ReadLine();
+                string Date = DoneReader.ReadLine();
 
                 //sheet1
-                string Pg = DoneWriter.ReadLine();
-                string Pa = DoneWriter.ReadLine();
-                string Tf = DoneWriter.ReadLine();
-                string Qgs = DoneWriter.ReadLine();
-                string MWg = DoneWriter.ReadLine();
+                string Pg = DoneReader.ReadLine();
+                string Pa = DoneReader.ReadLine();
+                string Tf = DoneReader.ReadLine();
+                string Qgs = DoneReader.ReadLine();
+                string MWg = DoneReader.ReadLine();
 
-                string Zf = DoneWriter.ReadLine();
-                string mu_g = DoneWriter.ReadLine();
-                string Ql = DoneWriter.ReadLine();
-                DoneWriter.ReadLine();
-                string mu_l = DoneWriter.ReadLine();
-                string rho_m = DoneWriter.ReadLine();
+                string Zf = DoneReader.ReadLine();
+                string mu_g = DoneReader.ReadLine();
+                string Ql = DoneReader.ReadLine();
+                DoneReader.ReadLine();
+                string mu_l = DoneReader.ReadLine();
+                string rho_m = DoneReader.ReadLine();
 
                 //sheet2
-                string t1 = DoneWriter.ReadLine();
-                string t3 = DoneWriter.ReadLine();
-                string t2 = DoneWriter.ReadLine();
-                string t4 = DoneWriter.ReadLine();
+                string t1 = DoneReader.ReadLine();
+                string t3 = DoneReader.ReadLine();
+                string t2 = DoneReader.ReadLine();
+                string t4 = DoneReader.ReadLine();
 
-                string L_over_D = DoneWriter.ReadLine();
-                string Vr = DoneWriter.ReadLine();
-                string Di_in = DoneWriter.ReadLine();
-                string L = DoneWriter.ReadLine();
+                string L_over_D = DoneReader.ReadLine();
+                string Vr = DoneReader.ReadLine();
+                string Di_in = DoneReader.ReadLine();
+                string L = DoneReader.ReadLine();
 
 
 
                 //sheet3
-                string h1 = DoneWriter.ReadLine();
-                string h2 = DoneWriter.ReadLine();
-                string h3 = DoneWriter.ReadLine();
-                string h4 = DoneWriter.ReadLine();
-                string h5 = DoneWriter.ReadLine();
-                string h6 = DoneWriter.ReadLine();
+                string h1 = DoneReader.ReadLine();
+                string h2 = DoneReader.ReadLine();
+                string h3 = DoneReader.ReadLine();
+                string h4 = DoneReader.ReadLine();
+                string h5 = DoneReader.ReadLine();
+                string h6 = DoneReader.ReadLine();
 
                 //sheet5
-                string Kb = DoneWriter.ReadLine();
-                string Lset = DoneWriter.ReadLine();
-                string Ksv = DoneWriter.ReadLine();
+                string Kb = DoneReader.ReadLine();
+                string Lset = DoneReader.ReadLine();
+                string Ksv = DoneReader.ReadLine();
 
                 //sheet6
-                string NPS1 = DoneWriter.ReadLine();
-                string J1_Limit = DoneWriter.ReadLine();
-                string NPS2 = DoneWriter.ReadLine();
-                string J2_Limit = DoneWriter.ReadLine();
-                DoneWriter.ReadLine();
-                DoneWriter.ReadLine();
-                DoneWriter.ReadLine();
-                DoneWriter.ReadLine();
+                string NPS1 = DoneReader.ReadLine();
+                string J1_Limit = DoneReader.ReadLine();
+                string NPS2 = DoneReader.ReadLine();
+                string J2_Limit = DoneReader.ReadLine();
+                DoneReader.ReadLine();
+                DoneReader.ReadLine();
+                DoneReader.ReadLine();
+                DoneReader.ReadLine();
 
                 // reading into the text boxes
 
@@ -383,7 +383,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
 
                 // Closing the reader also closes the stream under it. The extra Close and Dispose
                 // calls on the stream have no further effect.
-                DoneWriter.Close();
+                DoneReader.Close();
                 ReadingFileNow.Close();
                 ReadingFileNow.Dispose();
 
