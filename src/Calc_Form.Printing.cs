@@ -9,7 +9,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
         #region Printing
 
         /// <summary>
-        /// Private void PrintDocument2_PrintPage
+        /// Draws the report for Print Report, one sheet per call: sheets 1 to 6, then the sketch on sheet 7.
         /// </summary>
         private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
         {
