@@ -179,7 +179,7 @@ namespace TwoPhaseHorizontalSepSizingTrial
                 // position. This write order must match the read order in the open handler
                 // exactly. Adding a field means inserting it at the same position in both places,
                 // or every later value loads into the wrong box.
-                StreamWriter DoneWriter = new StreamWriter(SFD1.FileName.ToString());
+                StreamWriter DoneWriter = new StreamWriter(SFD1.FileName);
                 DoneWriter.WriteLine(Client_TB.Text);
                 DoneWriter.WriteLine(Description_TB.Text);
                 DoneWriter.WriteLine(ProjectName_TB.Text);
